@@ -1,0 +1,25 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Holds a raw pointer to a native property block; the pointer is stored as given and never
+    /// copied or freed here.
+    /// </summary>
+    public class Hi_CProperty
+    {    
+        private unsafe CProperty* m_CProperty;
+        public unsafe void SetValue(CProperty* mCProperty)
+        {
+            m_CProperty = mCProperty;
+        }
+
+        //读取这一块数据的值
+        public unsafe CProperty* getValue()
+        {
+            // Returns the stored pointer, which is null until SetValue has been called.
+            CProperty* value = m_CProperty;
+            return value;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Holds only the pointer and exposes no native calls of its own.
+    /// </summary>
+    public class Hi_CYjkDataDef_BeamJG : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_BeamJG* m_CYjkDataDef_BeamJG;
+        public unsafe CYjkDataDef_BeamJG* getValue()
+        {
+            CYjkDataDef_BeamJG* value = m_CYjkDataDef_BeamJG;
+            return value;
+        }
+        public unsafe void Setvalue(CYjkDataDef_BeamJG* mCYjkDataDef_BeamJG)
+        {
+            m_CYjkDataDef_BeamJG = mCYjkDataDef_BeamJG;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Column definition wrapper; GetID and setID cast the column pointer to the base type instead
+    /// of using the base-class pointer.
+    /// </summary>
+    public class Hi_CYjkDataDef_Col : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_Col* m_CYjkDataDef_Col;
+        public unsafe CYjkDataDef_Col* getValue()
+        {
+            CYjkDataDef_Col* value = m_CYjkDataDef_Col;
+            return value;
+        }
+        public unsafe void Setvalue(CYjkDataDef_Col* mCYjkDataDef_Col)
+        {
+            m_CYjkDataDef_Col = mCYjkDataDef_Col;
+        }
+        /// <summary>
+        /// This hides the base GetID and reads through the column pointer, so the result follows
+        /// the static type of the reference.
+        /// </summary>
+        public unsafe int GetID()
+        {
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Col);
+            return num;
+        }
+        public unsafe Boolean IsSteelSec()
+        {
+            // The native call returns an int; any nonzero value counts as true.
+            bool flag = Module1.CYjkDataDef_Col_IsSteelSec(m_CYjkDataDef_Col) != 0;
+            return flag;
+        }
+        public unsafe void setID(int id)
+        {
+            Module1.Sjxx_SetID((CYjkData_Base*)m_CYjkDataDef_Col, id);
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Pointer only, with no accessors.
+    /// </summary>
+    public class Hi_CYjkDataDef_Crane : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_Crane* m_CYjkDataDef_Crane;
+    }
+}

@@ -1,0 +1,111 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Fill wall definition wrapper; integer fields and the double fields E and U pass straight
+    /// through to native code with no checks.
+    /// </summary>
+    public class Hi_CYjkDataDef_FillWall : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_FillWall* m_CYjkDataDef_FillWall;
+        public unsafe CYjkDataDef_FillWall* getValue()
+        {
+            CYjkDataDef_FillWall* value = m_CYjkDataDef_FillWall;
+            return value;
+        }
+        public unsafe void Setvalue( CYjkDataDef_FillWall* mCYjkDataDef_FillWall)
+        {
+            m_CYjkDataDef_FillWall = mCYjkDataDef_FillWall;
+        }
+        /// <summary>
+        /// Setters take no range checks, so any int, including zero or a negative, reaches the
+        /// native data.
+        /// </summary>
+        public unsafe int GetRongZhong()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetRongZhong(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe int GetM()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetM(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe int GetThick()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetThick(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe int GetHeight()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetHeight(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe int GetFuncType()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetFuncType(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe int GetKZJ()
+        {
+            int num = Module1.CYjkDataDef_FillWall_GetKZJ(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe double GetE()
+        {
+            double num = Module1.CYjkDataDef_FillWall_GetE(m_CYjkDataDef_FillWall);
+            return num;
+        }
+        public unsafe double GetU()
+        {
+            double num = Module1.CYjkDataDef_FillWall_GetU(m_CYjkDataDef_FillWall);
+            return num;
+        }
+
+        public unsafe void SetRongZhong(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetRongZhong(m_CYjkDataDef_FillWall, n);
+
+        }
+        public unsafe void SetM(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetM(m_CYjkDataDef_FillWall, n);
+        }
+        public unsafe void SetThick(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetThick(m_CYjkDataDef_FillWall, n);
+        }
+        public unsafe void SetHeight(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetHeight(m_CYjkDataDef_FillWall, n);
+        }
+        public unsafe void SetFuncType(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetFuncType(m_CYjkDataDef_FillWall, n);
+        }
+        /// <summary>
+        /// The argument is named like a flag but is passed on as a plain int.
+        /// </summary>
+        public unsafe void SetKZJ(int b)
+        {
+            Module1.CYjkDataDef_FillWall_SetKZJ(m_CYjkDataDef_FillWall, b);
+        }
+        public unsafe void SetE(double d)
+        {
+            Module1.CYjkDataDef_FillWall_SetE(m_CYjkDataDef_FillWall, d);
+        }
+        public unsafe void SetU(double d)
+        {
+            Module1.CYjkDataDef_FillWall_SetU(m_CYjkDataDef_FillWall, d);
+        }
+        /// <summary>
+        /// SetK has no matching getter in this wrapper.
+        /// </summary>
+        public unsafe void SetK(int n)
+        {
+            Module1.CYjkDataDef_FillWall_SetK(m_CYjkDataDef_FillWall, n);
+        }
+
+    }
+}

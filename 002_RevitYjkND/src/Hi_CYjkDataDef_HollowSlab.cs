@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Hollow slab definition; it only stores and returns its pointer.
+    /// </summary>
+    public class Hi_CYjkDataDef_HollowSlab : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_HollowSlab* m_CYjkDataDef_HollowSlab;
+        public unsafe CYjkDataDef_HollowSlab* getValue()
+        {
+            CYjkDataDef_HollowSlab* value = m_CYjkDataDef_HollowSlab;
+            return value;
+        }
+        public unsafe void Setvalue( CYjkDataDef_HollowSlab* mCYjkDataDef_HollowSlab)
+        {
+            m_CYjkDataDef_HollowSlab = mCYjkDataDef_HollowSlab;
+        }
+    }
+}

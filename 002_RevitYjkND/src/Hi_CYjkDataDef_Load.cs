@@ -1,0 +1,28 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Load definition wrapper; only mirroring is exposed beyond the pointer itself.
+    /// </summary>
+    public class Hi_CYjkDataDef_Load : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_Load* m_CYjkDataDef_Load;
+        public unsafe CYjkDataDef_Load* getValue()
+        {
+            CYjkDataDef_Load* value = m_CYjkDataDef_Load;
+            return value;
+        }
+        public unsafe void Setvalue(CYjkDataDef_Load* mCYjkDataDef_Load)
+        {
+            m_CYjkDataDef_Load = mCYjkDataDef_Load;
+        }
+        public unsafe bool MirrorDef(double dSumL, bool bChangeGrid)
+        {
+            // The bool is sent as 1 or 0, and any nonzero result is read as success.
+            bool flag = Module1.CYjkDataDef_Load_MirrorDef(m_CYjkDataDef_Load, dSumL, bChangeGrid ? 1 : 0) != 0;
+            return flag;
+        }
+
+    }
+}

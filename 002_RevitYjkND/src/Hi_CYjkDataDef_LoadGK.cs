@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Holds only the pointer and exposes no native calls of its own.
+    /// </summary>
+    public class Hi_CYjkDataDef_LoadGK : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_LoadGK* m_CYjkDataDef_LoadGK;
+        public unsafe CYjkDataDef_LoadGK* getValue()
+        {
+            CYjkDataDef_LoadGK* value = m_CYjkDataDef_LoadGK;
+            return value;
+        }
+        public unsafe void Setvalue( CYjkDataDef_LoadGK* mCYjkDataDef_LoadGK)
+        {
+            m_CYjkDataDef_LoadGK = mCYjkDataDef_LoadGK;
+        }
+    }
+}

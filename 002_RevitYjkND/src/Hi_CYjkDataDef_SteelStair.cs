@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Steel stair definition; it only stores and returns its pointer.
+    /// </summary>
+    public class Hi_CYjkDataDef_SteelStair : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_SteelStair* m_CYjkDataDef_SteelStair;
+        public unsafe CYjkDataDef_SteelStair* getValue()
+        {
+            CYjkDataDef_SteelStair* value = m_CYjkDataDef_SteelStair;
+            return value;
+        }
+        public unsafe void Setvalue( CYjkDataDef_SteelStair* mCYjkDataDef_SteelStair)
+        {
+            m_CYjkDataDef_SteelStair = mCYjkDataDef_SteelStair;
+        }
+    }
+}

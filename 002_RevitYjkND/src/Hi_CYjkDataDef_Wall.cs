@@ -1,0 +1,30 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Wall definition wrapper whose GetID reads through the wall pointer cast to the base type.
+    /// </summary>
+    public class Hi_CYjkDataDef_Wall : Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_Wall* m_CYjkDataDef_Wall;
+
+        public unsafe CYjkDataDef_Wall* getValue()
+        {
+            CYjkDataDef_Wall* value = m_CYjkDataDef_Wall;
+            return value;
+        }
+        public unsafe void Setvalue(CYjkDataDef_Wall* mCYjkDataDef_Wall)
+        {
+            m_CYjkDataDef_Wall = mCYjkDataDef_Wall;
+        }
+        /// <summary>
+        /// This hides the base GetID, so the result follows the static type of the reference.
+        /// </summary>
+        public unsafe int GetID()
+        {
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Wall);
+            return num;
+        }
+    }
+}

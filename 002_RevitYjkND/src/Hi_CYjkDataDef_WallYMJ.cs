@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Holds only the pointer and exposes no native calls of its own.
+    /// </summary>
+    public class Hi_CYjkDataDef_WallYMJ:Hi_CYjkData_Def
+    {
+        private unsafe CYjkDataDef_WallYMJ* m_CYjkDataDef_WallYMJ;
+        public unsafe CYjkDataDef_WallYMJ* getValue()
+        {
+            CYjkDataDef_WallYMJ* value = m_CYjkDataDef_WallYMJ;
+            return value;
+        }
+        public unsafe void Setvalue( CYjkDataDef_WallYMJ* mCYjkDataDef_WallYMJ)
+        {
+            m_CYjkDataDef_WallYMJ = mCYjkDataDef_WallYMJ;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Keeps its own pointer; the inherited GetID still reads the hole pointer.
+    /// </summary>
+    public class Hi_CYjkDataDef_YMJ : Hi_CYjkDataDef_Hole
+    {
+        private unsafe CYjkDataDef_YMJ* m_CYjkDataDef_YMJ;
+        public unsafe CYjkDataDef_YMJ* getValue()
+        {
+            CYjkDataDef_YMJ* value = m_CYjkDataDef_YMJ;
+            return value;
+        }
+        public unsafe void Setvalue(CYjkDataDef_YMJ* mCYjkDataDef_YMJ)
+        {
+            m_CYjkDataDef_YMJ = mCYjkDataDef_YMJ;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// m_CYjkData_App has no setter in this class, so every method here passes its current value to
+    /// native code, which stays null unless set elsewhere.
+    /// </summary>
+    public class Hi_CYjkData_App : Hi_CYjkData_App_Base
+    {
+        private unsafe CYjkData_App* m_CYjkData_App;
+        public unsafe int GetDefID()
+        {
+            int num = Module1.Sjxx_GetDefID(m_CYjkData_App);
+            return num;
+        }
+        public unsafe void SetDefID(int nID)
+        {
+            Module1.Sjxx_SetDefID(m_CYjkData_App, nID);
+        }
+        public unsafe int GetDefidNew()
+        {
+            int num = (int)Module1.Sjxx_GetDefidNew(m_CYjkData_App);
+            return num;
+        }
+        public unsafe void SetDefidNew(int id)
+        {
+            // A negative id wraps to a large unsigned value through the cast.
+            Module1.Sjxx_SetDefidNew(m_CYjkData_App,(uint) id);
+        }
+        public unsafe void SetDefPtr(Hi_CYjkData_Def pDef)
+        {
+            // This calls getValue on the Def wrapper, so a subclass wrapper hands over its
+            // Def-level pointer and not its own subclass pointer.
+            CYjkData_Def* ptr = pDef.getValue();
+            Module1.Hi_CYjkData_App_DefArray(m_CYjkData_App, (CYjkData_Def*)ptr);
+        }
+
+    }
+}

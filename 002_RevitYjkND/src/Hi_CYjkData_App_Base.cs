@@ -1,0 +1,44 @@
+using yjkND;
+using ypGeo;
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Wrapper for placed members that link to a layer; it keeps its own pointer, separate from the
+    /// base one.
+    /// </summary>
+    public class Hi_CYjkData_App_Base:Hi_CYjkData_Base
+    {
+        private unsafe CYjkData_App_Base* m_CYjkData_App_Base;
+        public unsafe CYjkData_App_Base* getValue()
+        {
+            CYjkData_App_Base* value = m_CYjkData_App_Base;
+            return value;
+        }
+        public unsafe void setValue(CYjkData_App_Base* cdef)
+        {
+            m_CYjkData_App_Base = cdef;
+        }
+        public unsafe void SetBzc(CYjkData_Bzc* pBzc)
+        {
+            Module1.Sjxx_SetBzc(m_CYjkData_App_Base, pBzc);
+        }
+        public unsafe int GetLayeridNew()
+        {
+            // The native layer ID is unsigned; values above int.MaxValue come back negative.
+            int num = (int)Module1.Sjxx_GetLayeridNew(m_CYjkData_App_Base);
+            return num;
+        }
+        public unsafe void SetLayeridNew(int idLayer)
+        {
+            // A negative idLayer wraps to a large unsigned value through the cast.
+            Module1.Sjxx_SetLayeridNew(m_CYjkData_App_Base,(uint) idLayer);
+        }
+        /// <summary>
+        /// Does nothing and returns nothing.
+        /// </summary>
+        public void GetLoadListPtr()
+        {
+        }
+
+    }
+}

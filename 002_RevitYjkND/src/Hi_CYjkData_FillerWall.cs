@@ -1,0 +1,62 @@
+namespace RevitYjkND
+{
+    using yjkND;
+    
+    /// <summary>
+    /// Keeps its own FillerWall pointer. Wall methods inherited from the base use the base field,
+    /// which Setvalue here does not set.
+    /// </summary>
+    public class Hi_CYjkData_FillerWall : Hi_CYjkData_Wall
+    {
+        private unsafe CYjkData_FillerWall* m_CYjkData_FillerWall;
+
+        public unsafe CYjkData_FillerWall* getValue() { return this.m_CYjkData_FillerWall; }
+        public unsafe void Setvalue(CYjkData_FillerWall* mCYjkData_FillerWall) { this.m_CYjkData_FillerWall = mCYjkData_FillerWall; }
+        /// <summary>
+        /// This and GetID redeclare the base members against this class's pointer; calls through a
+        /// Hi_CYjkData_Wall reference reach the base versions.
+        /// </summary>
+        public unsafe void SetdefID(int defid)
+        {
+            Module1.cjb((CYjkData_App*)this.m_CYjkData_FillerWall, defid);
+        }
+        public unsafe int GetID()
+        {
+            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_FillerWall);
+            return num;
+        }
+        
+        /// <summary>
+        /// The point is passed to native code as three separate doubles; no unit conversion is done
+        /// here.
+        /// </summary>
+        public unsafe void SetPtBeg(double x, double y, double z)
+        {
+            Module1.chr(this.m_CYjkData_FillerWall, x, y, z);
+        }
+
+        public unsafe void SetPtEnd(double x, double y, double z)
+        {
+            Module1.cht(this.m_CYjkData_FillerWall, x, y, z);
+        }
+
+        public unsafe void SetPtCen(double x, double y, double z)
+        {
+            Module1.chv(this.m_CYjkData_FillerWall, x, y, z);
+        }
+
+        /// <summary>
+        /// Any nonzero native result counts as true.
+        /// </summary>
+        public unsafe bool IsKZJ()
+        {
+            return (Module1.chy(this.m_CYjkData_FillerWall) != 0);
+        }
+
+        public unsafe void ResetWndrByGrp()
+        {
+            Module1.chz(this.m_CYjkData_FillerWall);
+        }
+    }
+    
+}

@@ -1,0 +1,150 @@
+namespace RevitYjkND
+{
+    using yjkND;
+    
+    /// <summary>
+    /// Wraps one native slab-opening record by raw pointer and does not own its lifetime.
+    /// </summary>
+    public class Hi_CYjkData_Hole : Hi_CYjkData_App
+    {
+        private unsafe CYjkData_Hole* m_CYjkData_Hole;
+        
+        /// <summary>
+        /// This is an ordinary method, not a constructor: calling it clears the stored pointer, and
+        /// any wrapper call after that passes null to native code.
+        /// </summary>
+        public unsafe void Hi_CYjkData_RoomHole()
+        {
+            this.m_CYjkData_Hole = null;
+        }
+        
+        public unsafe CYjkData_Hole* getValue() { return this.m_CYjkData_Hole; }
+        public unsafe void Setvalue(CYjkData_Hole* mCYjkData_Hole) { this.m_CYjkData_Hole = mCYjkData_Hole; }
+        
+        public unsafe void SetdefID(int defid)
+        {
+            Module1.cjb((CYjkData_App*)this.m_CYjkData_Hole, defid);
+        }
+        public unsafe int GetID()
+        {
+            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Hole);
+            return num;
+        }
+        
+        /// <summary>
+        /// Both New ids are unsigned natively; values above int.MaxValue read back negative.
+        /// </summary>
+        public unsafe int GetNodeidNew()
+        {
+            int num = (int)Module1.cky(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe int GetSlabidNew()
+        {
+            int num = (int)Module1.ckz(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe int GetNodeID()
+        {
+            int num = Module1.cla(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe int GetSlabID()
+        {
+            int num = Module1.clb(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe int GetEX()
+        {
+            int num = Module1.clc(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe int GetEY()
+        {
+            int num = Module1.cld(this.m_CYjkData_Hole);
+            return num;
+        }
+
+        public unsafe double GetAG()
+        {
+            double num = Module1.cle(this.m_CYjkData_Hole);
+            return num;
+        }
+        
+        /// <summary>
+        /// Each call returns a new Node wrapper; the native pointer is not checked and may be null.
+        /// </summary>
+        public unsafe Hi_CYjkData_Node GetNodePtr()
+        {
+            Hi_CYjkData_Node ptr = null;
+            ptr = new Hi_CYjkData_Node();
+            yjkND.CYjkData_Node* pCYjkData_Node = Module1.clf(this.m_CYjkData_Hole);
+            ptr.Setvalue(pCYjkData_Node);
+            return ptr;
+        }
+
+        /// <summary>
+        /// Each call returns a new Slab wrapper around an unchecked pointer.
+        /// </summary>
+        public unsafe Hi_CYjkData_Slab GetSlabPtr()
+        {
+            Hi_CYjkData_Slab ptr = null;
+            ptr = new Hi_CYjkData_Slab();
+            CYjkData_Slab* pCYjkData_Slab = Module1.clg(this.m_CYjkData_Hole);
+            ptr.Setvalue(pCYjkData_Slab);
+            return ptr;
+        }
+        
+        /// <summary>
+        /// A negative id wraps on the uint cast, for example -1 is stored as 4294967295.
+        /// </summary>
+        public unsafe void SetNodeidNew(int id)
+        {
+            Module1.clh(this.m_CYjkData_Hole, (uint)id);
+        }
+
+        public unsafe void SetSlabidNew(int id)
+        {
+            Module1.cli(this.m_CYjkData_Hole, (uint)id);
+        }
+
+        public unsafe void SetNodeID(int nID)
+        {
+            Module1.clj(this.m_CYjkData_Hole, nID);
+        }
+
+        public unsafe void SetSlabID(int nID)
+        {
+            Module1.clk(this.m_CYjkData_Hole, nID);
+        }
+        
+        public unsafe void SetEX(int nEx)
+        {
+            Module1.cll(this.m_CYjkData_Hole, nEx);
+        }
+
+        public unsafe void SetEY(int nEy)
+        {
+            Module1.clm(this.m_CYjkData_Hole, nEy);
+        }
+
+        public unsafe void SetAG(double dAG)
+        {
+            Module1.cln(this.m_CYjkData_Hole, dAG);
+        }
+        
+        /// <summary>
+        /// Any nonzero native result counts as true.
+        /// </summary>
+        public unsafe bool IsRoom()
+        {
+            return (Module1.clo(this.m_CYjkData_Hole) != 0);
+        }
+    }
+    
+}

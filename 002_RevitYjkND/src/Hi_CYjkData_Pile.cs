@@ -1,0 +1,96 @@
+namespace RevitYjkND
+{
+    using yjkND;
+
+    /// <summary>
+    /// Wraps one native pile record by raw pointer and does not own its lifetime.
+    /// </summary>
+    public class Hi_CYjkData_Pile : Hi_CYjkData_App
+    {
+        private unsafe CYjkData_Pile* m_CYjkData_Pile;
+        public unsafe CYjkData_Pile* getValue() { return this.m_CYjkData_Pile; }
+        public unsafe void Setvalue(CYjkData_Pile* mCYjkData_Pile) { this.m_CYjkData_Pile = mCYjkData_Pile; }
+        
+        public unsafe double GetRadian()
+        {
+            double num = Module1.cpj(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        public unsafe int GetNIK()
+        {
+            int num = Module1.cpk(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        public unsafe double GetKn()
+        {
+            double num = Module1.cpl(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        /// <summary>
+        /// Km and Kt use native entry points that are not in alphabetical order (Km cpn, Kt cpm,
+        /// and on the set side cpu and cpt), so keep each pairing as it is when editing.
+        /// </summary>
+        public unsafe double GetKm()
+        {
+            double num = Module1.cpn(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        public unsafe double GetKt()
+        {
+            double num = Module1.cpm(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        public unsafe double GetPileL()
+        {
+            double num = Module1.cpo(this.m_CYjkData_Pile);
+            return num;
+        }
+
+        /// <summary>
+        /// Sets the position from three doubles; this wrapper has no matching getter.
+        /// </summary>
+        public unsafe void SetPosition(double x, double y, double z)
+        {
+            Module1.cpp(this.m_CYjkData_Pile, x, y, z);
+        }
+
+        /// <summary>
+        /// The angle is passed through unchanged, with no unit conversion or wrapping into a range.
+        /// </summary>
+        public unsafe void SetRadian(double d)
+        {
+            Module1.cpq(this.m_CYjkData_Pile, d);
+        }
+
+        public unsafe void SetNIK(int n)
+        {
+            Module1.cpr(this.m_CYjkData_Pile, n);
+        }
+
+        public unsafe void SetKn(double d)
+        {
+            Module1.cps(this.m_CYjkData_Pile, d);
+        }
+
+        public unsafe void SetKm(double d)
+        {
+            Module1.cpu(this.m_CYjkData_Pile, d);
+        }
+
+        public unsafe void SetKt(double d)
+        {
+            Module1.cpt(this.m_CYjkData_Pile, d);
+        }
+
+        public unsafe void SetPileL(double d)
+        {
+            Module1.cpv(this.m_CYjkData_Pile, d);
+        }
+    }
+    
+}

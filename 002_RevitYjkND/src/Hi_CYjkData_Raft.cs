@@ -1,0 +1,226 @@
+using msclr.interop;
+
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Wraps a native raft object by pointer. The wrapper never allocates or frees it, so the
+    /// native model must outlive this object. Every call below goes straight to the native side
+    /// with no null check.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Raft : Hi_CYjkData_App_Base
+    {
+        /// <summary>
+        /// This is separate from the base class's pointer, and only this class's Setvalue fills it.
+        /// </summary>
+        unsafe yjkND.CYjkData_Raft* m_CYjkData_Raft;
+        /// <summary>
+        /// This hides the base getValue rather than overriding it. Code that holds this object as
+        /// Hi_CYjkData_App_Base gets the base pointer, not this one.
+        /// </summary>
+        public unsafe yjkND.CYjkData_Raft* getValue()
+        {
+            return m_CYjkData_Raft;
+        }
+        /// <summary>
+        /// The old pointer is replaced without being freed, and the caller keeps ownership of both.
+        /// </summary>
+        public void Setvalue(yjkND.CYjkData_Raft* mCYjkData_Raft)
+        {
+            m_CYjkData_Raft = mCYjkData_Raft;
+        }
+
+        /// <summary>
+        /// These are the integer raft properties. Each getter reads the native object afresh, so it
+        /// reflects any native change since the last call.
+        /// </summary>
+        public int GetMark()
+        {
+            int position = NativeMethods.getMark(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetCeng()
+        {
+            int position = NativeMethods.getCeng(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetMainRaftId()
+        {
+            int position = NativeMethods.getMainRaftId(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetThick()
+        {
+            int position = NativeMethods.getThick(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetDire()
+        {
+            int position = NativeMethods.getDir(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetIsBGAbs()
+        {
+            int position = NativeMethods.getBGAbsFlag(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetOutB()
+        {
+            int position = NativeMethods.getoutB(m_CYjkData_Raft);
+            return position;
+        }
+        public int GetBotH()
+        {
+            int position = NativeMethods.getbotH(m_CYjkData_Raft);
+            return position;
+        }
+        /// <summary>
+        /// These are the floating-point raft properties, read the same way as the integer ones
+        /// above.
+        /// </summary>
+        public double GetBotElevat()
+        {
+            double position = NativeMethods.getbotElevate(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetEndH()
+        {
+            double position = NativeMethods.getendH(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetB_H()
+        {
+            double position = NativeMethods.getb_h(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetFk()
+        {
+            double position = NativeMethods.getfk(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetAmb()
+        {
+            double position = NativeMethods.getamb(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetAmd()
+        {
+            double position = NativeMethods.getamd(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetPadd()
+        {
+            double position = NativeMethods.getpadd(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetPadd_os()
+        {
+            double position = NativeMethods.getpadd_os(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetFLD()
+        {
+            double position = NativeMethods.getfld(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetFLL()
+        {
+            double position = NativeMethods.getfll(m_CYjkData_Raft);
+            return position;
+        }
+        public double GetRigidity()
+        {
+            double position = NativeMethods.getrigidity(m_CYjkData_Raft);
+            return position;
+        }
+        ///////////////SET//////////////////////////////
+        public void SetMark(int n)
+        {
+            // Setters write straight into the native object with no range check, so any value the
+            // caller passes is stored as given.
+            NativeMethods.setMark(m_CYjkData_Raft, n);
+        }
+        public void SetCeng(int n)
+        {
+            NativeMethods.setCeng(m_CYjkData_Raft, n);
+        }
+        public void SetMainRaftId(int n)
+        {
+            NativeMethods.setMainRaftId(m_CYjkData_Raft, n);
+        }
+        public void SetThick(int n)
+        {
+            NativeMethods.setThick(m_CYjkData_Raft, n);
+        }
+        public void SetDire(int n)
+        {
+            NativeMethods.setDir(m_CYjkData_Raft, n);
+        }
+        public void SetIsBGAbs(int n)
+        {
+            NativeMethods.setBGAbsFlag(m_CYjkData_Raft, n);
+        }
+        public void SetOutB(int n)
+        {
+            NativeMethods.setoutB(m_CYjkData_Raft, n);
+        }
+        public void SetBotH(int n)
+        {
+            NativeMethods.setbotH(m_CYjkData_Raft, n);
+        }
+        public void SetBotElevat(double d)
+        {
+            NativeMethods.setbotElevate(m_CYjkData_Raft, d);
+        }
+        public void SetEndH(double d)
+        {
+            NativeMethods.setendH(m_CYjkData_Raft, d);
+        }
+        public void SetB_H(double d)
+        {
+            NativeMethods.setb_h(m_CYjkData_Raft, d);
+        }
+        public void SetFk(double d)
+        {
+            NativeMethods.setfk(m_CYjkData_Raft, d);
+        }
+        public void SetAmb(double d)
+        {
+            NativeMethods.setamb(m_CYjkData_Raft, d);
+        }
+        public void SetAmd(double d)
+        {
+            NativeMethods.setamd(m_CYjkData_Raft, d);
+        }
+        public void SetPadd(double d)
+        {
+            NativeMethods.setpadd(m_CYjkData_Raft, d);
+        }
+        public void SetPadd_os(double d)
+        {
+            NativeMethods.setpadd_os(m_CYjkData_Raft, d);
+        }
+        public void SetFLD(double d)
+        {
+            NativeMethods.setfld(m_CYjkData_Raft, d);
+        }
+        public void SetFLL(double d)
+        {
+            NativeMethods.setfll(m_CYjkData_Raft, d);
+        }
+        public void SetRigidity(double d)
+        {
+            NativeMethods.setrigidity(m_CYjkData_Raft, d);
+        }
+        /// <summary>
+        /// Clears the raft's corner points on the native side.
+        /// </summary>
+        public void ClearCornerPoint()
+        {
+            NativeMethods.clearcornerpoint(m_CYjkData_Raft);
+        }
+        public void SetAtGrowRaftCorner(int i, yjkND.stuRaftCornerPoint* raftCornerPt)
+        {
+            ;
+        }
+    }
+}

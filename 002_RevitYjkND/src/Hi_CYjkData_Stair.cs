@@ -1,0 +1,134 @@
+namespace RevitYjkND
+{
+    using yjkND;
+    
+    /// <summary>
+    /// Wraps one native stair record by raw pointer and does not own its lifetime.
+    /// </summary>
+    public class Hi_CYjkData_Stair : Hi_CYjkData_App
+    {
+        private unsafe CYjkData_Stair* m_CYjkData_Stair;
+
+        public unsafe CYjkData_Stair* getValue() { return this.m_CYjkData_Stair; }
+        public unsafe void Setvalue(CYjkData_Stair* mCYjkData_Stair) { this.m_CYjkData_Stair = mCYjkData_Stair; }
+        
+        public unsafe int GetSlabID()
+        {
+            int num = Module1.cjm(this.m_CYjkData_Stair);
+            return num;
+        }
+
+        public unsafe int GetStartNodeNO()
+        {
+            int num = Module1.cjn(this.m_CYjkData_Stair);
+            return num;
+        }
+
+        /// <summary>
+        /// Any nonzero native value is read as true.
+        /// </summary>
+        public unsafe bool GetAntiClockwise()
+        {
+            return (Module1.cjo(this.m_CYjkData_Stair) != 0);
+        }
+
+        /// <summary>
+        /// The unsigned native id is cast to int, so values above int.MaxValue come back negative.
+        /// </summary>
+        public unsafe int GetSlabidNew()
+        {
+            int num = (int)Module1.cjp(this.m_CYjkData_Stair);
+            return num;
+        }
+        
+        public unsafe int GetID()
+        {
+            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Stair);
+            return num;
+        }
+
+        /// <summary>
+        /// Definition ids go through the shared application-record entry points, using the
+        /// CYjkData_App cast.
+        /// </summary>
+        public unsafe int GetDefID()
+        {
+            int num = Module1.cja((CYjkData_App*)this.m_CYjkData_Stair);
+            return num;
+        }
+
+        public unsafe int GetDefidNew()
+        {
+            int num = (int)Module1.cjc((CYjkData_App*)this.m_CYjkData_Stair);
+            return num;
+        }
+
+        public unsafe int GetStartNodeID()
+        {
+            int num = Module1.cjq(this.m_CYjkData_Stair);
+            return num;
+        }
+        
+        public unsafe void SetDefID(int nID)
+        {
+            Module1.cjb((CYjkData_App*)this.m_CYjkData_Stair, nID);
+        }
+
+        public unsafe void SetDefidNew(int id)
+        {
+            Module1.cjd((CYjkData_App*)this.m_CYjkData_Stair, (uint) id);
+        }
+
+        /// <summary>
+        /// Writes the base-record id, which GetID reads back.
+        /// </summary>
+        public unsafe void SetID(int nID)
+        {
+            Module1.cki((CYjkData_Base*)this.m_CYjkData_Stair, nID);
+        }
+
+        public unsafe void SetSlabID(int n)
+        {
+            Module1.cjr(this.m_CYjkData_Stair, n);
+        }
+
+        public unsafe void SetStartNodeNO(int n)
+        {
+            Module1.cjt(this.m_CYjkData_Stair, n);
+        }
+
+        public unsafe void SetStartNodeID(int nId)
+        {
+            Module1.cju(this.m_CYjkData_Stair, nId);
+        }
+
+        /// <summary>
+        /// The bool is stored as 1 or 0.
+        /// </summary>
+        public unsafe void SetAntiClockwise(bool b)
+        {
+            Module1.cjv(this.m_CYjkData_Stair, b ? 1 : 0);
+        }
+
+        /// <summary>
+        /// A negative id wraps on the uint cast, for example -1 is stored as 4294967295.
+        /// </summary>
+        public unsafe void SetSlabidNew(int id)
+        {
+            Module1.cjs(this.m_CYjkData_Stair, (uint) id);
+        }
+
+        /// <summary>
+        /// Each call returns a new Slab wrapper around an unchecked pointer.
+        /// </summary>
+        public unsafe Hi_CYjkData_Slab GetSlabPtr()
+        {
+            Hi_CYjkData_Slab ptr = null;
+            ptr = new Hi_CYjkData_Slab();
+            CYjkData_Slab* pCYjkData_Slab = Module1.cjw(this.m_CYjkData_Stair);
+            ptr.Setvalue(pCYjkData_Slab);
+            return ptr;
+        }
+    }
+    
+}

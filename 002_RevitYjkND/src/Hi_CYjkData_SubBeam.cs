@@ -1,0 +1,47 @@
+namespace RevitYjkND
+{
+    using yjkND;
+    /// <summary>
+    /// Keeps its own typed pointer alongside the one in Hi_CYjkData_Beam. Inherited beam methods
+    /// use the base field, which this class's Setvalue does not set.
+    /// </summary>
+    public class Hi_CYjkData_SubBeam : Hi_CYjkData_Beam
+    {
+        private unsafe CYjkData_SubBeam* m_CYjkData_SubBeam;
+
+        /// <summary>
+        /// These members hide the base getValue and Setvalue, so the overload that runs depends on
+        /// the static type of the reference.
+        /// </summary>
+        public unsafe CYjkData_SubBeam* getValue() { return this.m_CYjkData_SubBeam; }
+        public unsafe void Setvalue(CYjkData_SubBeam* mCYjkData_SubBeam) { this.m_CYjkData_SubBeam = mCYjkData_SubBeam; }
+
+        /// <summary>
+        /// The unsigned native id is cast to int, so values above int.MaxValue read back negative.
+        /// </summary>
+        public unsafe int GetGrid1idNew()
+        {
+            int num = (int)Module1.cns(this.m_CYjkData_SubBeam);
+            return num;
+        }
+
+        public unsafe int GetGrid2idNew()
+        {
+            int num = (int)Module1.cnt(this.m_CYjkData_SubBeam);
+            return num;
+        }
+
+        /// <summary>
+        /// Negative ids wrap on the uint cast, for example -1 is stored as 4294967295.
+        /// </summary>
+        public unsafe void SetGrid1idNew(int id)
+        {
+            Module1.cnu(this.m_CYjkData_SubBeam, (uint)id);
+        }
+
+        public unsafe void SetGrid2idNew(int id)
+        {
+            Module1.cnv(this.m_CYjkData_SubBeam, (uint)id);
+        }
+    }
+}

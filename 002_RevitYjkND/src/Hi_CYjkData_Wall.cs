@@ -1,0 +1,117 @@
+namespace RevitYjkND
+{
+    using yjkND;
+    /// <summary>
+    /// Wraps one native wall record by raw pointer and does not own its lifetime.
+    /// </summary>
+    public class Hi_CYjkData_Wall : Hi_CYjkData_App
+    {
+        private unsafe CYjkData_Wall* m_CYjkData_Wall;
+
+        public unsafe CYjkData_Wall* getValue() { return this.m_CYjkData_Wall; }
+        public unsafe void Setvalue(CYjkData_Wall* mCYjkData_Wall) { this.m_CYjkData_Wall = mCYjkData_Wall; }
+
+        /// <summary>
+        /// Goes through the shared application-record entry point via the CYjkData_App cast.
+        /// </summary>
+        public unsafe void SetdefID(int defid)
+        {
+            Module1.cjb((CYjkData_App*)this.m_CYjkData_Wall, defid);
+        }
+
+        public unsafe int GetID()
+        {
+            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Wall);
+            return num;
+        }
+
+        /// <summary>
+        /// Each call returns a new wrapper; the native pointer is passed through unchecked and may
+        /// be null.
+        /// </summary>
+        public unsafe Hi_CYjkData_Grid GetGridPtr()
+        {
+            Hi_CYjkData_Grid ptr = null;
+            ptr = new Hi_CYjkData_Grid();
+            CYjkData_Grid* pCYjkData_Grid = Module1.com(this.m_CYjkData_Wall);
+            ptr.Setvalue(pCYjkData_Grid);
+            return ptr;
+        }
+
+        /// <summary>
+        /// Any nonzero native value is treated as sloping.
+        /// </summary>
+        public unsafe bool IsSloping()
+        {
+            return (Module1.con(this.m_CYjkData_Wall) != 0);
+        }
+
+        public unsafe void SetGridID(int n)
+        {
+            Module1.coo(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEA(int n)
+        {
+            Module1.cop(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEZ(int n)
+        {
+            Module1.coq(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEZ1(int n)
+        {
+            Module1.cor(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEZ2(int n)
+        {
+            Module1.cos(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEA1(int n)
+        {
+            Module1.cot(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEX1(int n)
+        {
+            Module1.cou(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEX2(int n)
+        {
+            Module1.cov(this.m_CYjkData_Wall, n);
+        }
+
+        public unsafe void SetEZ3(int n)
+        {
+            Module1.cow(this.m_CYjkData_Wall, n);
+        }
+
+        /// <summary>
+        /// A negative id wraps on the uint cast, for example -1 is stored as 4294967295.
+        /// </summary>
+        public unsafe void SetGrididNew(int id)
+        {
+            Module1.cox(this.m_CYjkData_Wall, (uint)id);
+        }
+
+        /// <summary>
+        /// The bool is stored as 1 or 0, which IsSloping reads back as nonzero or zero.
+        /// </summary>
+        public unsafe void SetSloping(bool b)
+        {
+            Module1.coy(this.m_CYjkData_Wall, b ? 1 : 0);
+        }
+
+        /// <summary>
+        /// This has no body: ListPtr is left untouched.
+        /// </summary>
+        public void GetLoadListPtr(int[] ListPtr)
+        {
+        }
+    }
+}

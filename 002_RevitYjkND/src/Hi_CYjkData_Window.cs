@@ -1,0 +1,166 @@
+namespace RevitYjkND
+{
+    using yjkND;
+
+    /// <summary>
+    /// Wraps one native window record by raw pointer and does not own its lifetime.
+    /// </summary>
+    public class Hi_CYjkData_Window : Hi_CYjkData_App
+    {
+        private unsafe CYjkData_Window* m_CYjkData_Window;
+
+        public unsafe CYjkData_Window* getValue() { return this.m_CYjkData_Window; }
+        public unsafe void Setvalue(CYjkData_Window* mCYjkData_Window) { this.m_CYjkData_Window = mCYjkData_Window; }
+        public unsafe void SetdefID(int defid)
+        {
+            Module1.cjb((CYjkData_App*)this.m_CYjkData_Window, defid);
+        }
+        /// <summary>
+        /// Reads back the value written by SetdefID through the shared application-record entry
+        /// points.
+        /// </summary>
+        public unsafe int GetdefID()
+        {
+            int num = Module1.cja((CYjkData_App*)this.m_CYjkData_Window);
+            return num;
+        }
+        public unsafe int GetID()
+        {
+            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetGridID()
+        {
+            int num = Module1.cdi(this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetEC()
+        {
+            int num = Module1.cdj(this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetEZ()
+        {
+            int num = Module1.cdk(this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetDR()
+        {
+            int num = Module1.cdl(this.m_CYjkData_Window);
+            return num;
+        }
+
+        /// <summary>
+        /// The unsigned native id is cast to int, so values above int.MaxValue come back negative.
+        /// </summary>
+        public unsafe int GetGrididNew()
+        {
+            int num = (int)Module1.cdm(this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetFillerWallidNew()
+        {
+            int num = (int)Module1.cdn(this.m_CYjkData_Window);
+            return num;
+        }
+
+        public unsafe int GetFillerWallID()
+        {
+            int num = Module1.cdo(this.m_CYjkData_Window);
+            return num;
+        }
+
+        /// <summary>
+        /// Each call returns a new FillerWall wrapper whose pointer is not checked and may be null.
+        /// Only that wrapper's own field is set, so inherited Wall methods on it do not see this
+        /// pointer.
+        /// </summary>
+        public unsafe Hi_CYjkData_FillerWall GetFillerWallPtr()
+        {
+            Hi_CYjkData_FillerWall ptr = null;
+            ptr = new Hi_CYjkData_FillerWall();
+            yjkND.CYjkData_FillerWall* pCYjkData_FillerWall = Module1.cdp(this.m_CYjkData_Window);
+            ptr.Setvalue(pCYjkData_FillerWall);
+            return ptr;
+        }
+
+        public unsafe Hi_CYjkData_Grid GetGridPtr()
+        {
+            Hi_CYjkData_Grid ptr = null;
+            ptr = new Hi_CYjkData_Grid();
+            CYjkData_Grid* pCYjkData_Grid = Module1.cdq(this.m_CYjkData_Window);
+            ptr.Setvalue(pCYjkData_Grid);
+            return ptr;
+        }
+
+        public unsafe void SetGridID(int n)
+        {
+            Module1.cdr(this.m_CYjkData_Window, n);
+        }
+
+        public unsafe void SetEC(int n)
+        {
+            Module1.cds(this.m_CYjkData_Window, n);
+        }
+
+        public unsafe void SetEZ(int n)
+        {
+            Module1.cdt(this.m_CYjkData_Window, n);
+        }
+
+        public unsafe void SetDR(int n)
+        {
+            Module1.cdu(this.m_CYjkData_Window, n);
+        }
+
+        /// <summary>
+        /// A negative id wraps on the uint cast, for example -1 is stored as 4294967295.
+        /// </summary>
+        public unsafe void SetGrididNew(int id)
+        {
+            Module1.cdv(this.m_CYjkData_Window, (uint) id);
+        }
+
+        public unsafe void SetFillerWallidNew(int id)
+        {
+            Module1.cdw(this.m_CYjkData_Window, (uint) id);
+        }
+
+        /// <summary>
+        /// Unlike SetFillerWallidNew, this passes the signed id without a cast.
+        /// </summary>
+        public unsafe void SetFillerWallID(int id)
+        {
+            Module1.cdx(this.m_CYjkData_Window, id);
+        }
+
+        /// <summary>
+        /// The shown body always returns false.
+        /// </summary>
+        public bool IsArchiWndr()
+        {
+            bool flag = false;
+            return flag;
+        }
+
+        /// <summary>
+        /// dst goes to native code unchanged; the wrapper applies no units or range.
+        /// </summary>
+        public unsafe double GetLocDst(double dst)
+        {
+            double num = Module1.cdy(this.m_CYjkData_Window, dst);
+            return num;
+        }
+        public unsafe double GetB()
+        {
+            double num = Module1.cdz(this.m_CYjkData_Window);
+            return num;
+        }
+    }
+    
+}

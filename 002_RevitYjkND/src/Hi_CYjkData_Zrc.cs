@@ -1,0 +1,77 @@
+using msclr.interop;
+
+namespace RevitYjkND
+{
+    public unsafe class Hi_CYjkData_Zrc : Hi_CYjkData_Def
+    {
+        unsafe yjkND.CYjkData_Zrc* m_CYjkData_Zrc;
+        public unsafe yjkND.CYjkData_Zrc* getValue()
+        {
+            return m_CYjkData_Zrc;
+        }
+        public void Setvalue(yjkND.CYjkData_Zrc* mCYjkData_Zrc)
+        {
+            m_CYjkData_Zrc = mCYjkData_Zrc;
+        }
+        /// <summary>
+        /// getID takes the base pointer, which is why the cast is needed.
+        /// </summary>
+        public int GetID()
+        {
+            int nID = NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Zrc);
+            return nID;
+        }
+        public int GetBzcID()
+        {
+            int a = NativeMethods.getBzcID(m_CYjkData_Zrc);
+            return a;
+        }
+        public int GetHeight()
+        {
+            int nHeight = NativeMethods.getHeight(m_CYjkData_Zrc);
+            return nHeight;
+        }
+        public int GetLevel()
+        {
+            int nLevel = NativeMethods.getLevel(m_CYjkData_Zrc);
+            return nLevel;
+        }
+        /// <summary>
+        /// The native id is unsigned and the cast keeps its bits, so 4294967295 comes back as -1.
+        /// </summary>
+        public int GetBzcidNew()
+        {
+            int a = (int)NativeMethods.getBzcid_new(m_CYjkData_Zrc);
+            return a;
+        }
+        public int GetLLReduce()
+        {
+            int nLLReduce = NativeMethods.getLLReduce(m_CYjkData_Zrc);
+            return nLLReduce;
+        }
+        public void SetBzcID(int n)
+        {
+            NativeMethods.setBzcID(m_CYjkData_Zrc, n);
+        }
+        public void SetHeight(int n)
+        {
+            NativeMethods.setHeight(m_CYjkData_Zrc, n);
+        }
+        public void SetLevel(int n)
+        {
+            NativeMethods.setLevel(m_CYjkData_Zrc, n);
+        }
+        /// <summary>
+        /// This is the inverse of GetBzcidNew in the default unchecked context. It stores -1 as
+        /// 4294967295, so a round trip returns the same int.
+        /// </summary>
+        public void SetBzcidNew(int id)
+        {
+            NativeMethods.setBzcid_new(m_CYjkData_Zrc, (uint)id);
+        }
+        public void SetLLReduce(int n)
+        {
+            NativeMethods.setLLReduce(m_CYjkData_Zrc, n);
+        }
+    }
+}

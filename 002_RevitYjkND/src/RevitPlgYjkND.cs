@@ -1,0 +1,1178 @@
+using System;
+using Integer = System.Int32;
+using Byte = System.Int32;   
+using System.Runtime.ExceptionServices;
+using RevitYjkND;
+using yjkND;
+ 
+namespace RevitYjkND
+{
+    /// <summary>
+    /// Holds a raw pointer to a native precast-slab definition. It does not own the object and
+    /// never frees it, so the native model must outlive this wrapper. The pointer stays null until
+    /// Setvalue is called.
+    /// </summary>
+    public unsafe class Hi_CYjkDataDef_PrecastSlab : Hi_CYjkData_Def
+    {
+        /// <summary>
+        /// The pointer is never dereferenced here; it is only handed back unchanged through
+        /// getValue.
+        /// </summary>
+        private CYjkDataDef_PrecastSlab* m_CYjkDataDef_PrecastSlab;
+        public CYjkDataDef_PrecastSlab* getValue()
+        {
+        	return m_CYjkDataDef_PrecastSlab;
+        }
+        public void Setvalue(CYjkDataDef_PrecastSlab* mCYjkDataDef_PrecastSlab)
+        {
+           	m_CYjkDataDef_PrecastSlab = mCYjkDataDef_PrecastSlab;
+        }
+    }
+    /// <summary>
+    /// This wrapper keeps a native pointer field but exposes no accessor for it, so callers can use
+    /// it only as a Hi_CYjkData_Def.
+    /// </summary>
+    public unsafe class Hi_CYjkDataDef_ProfilingSteelSlab : Hi_CYjkData_Def
+    {
+        private CYjkDataDef_ProfilingSteelSlab* m_CYjkDataDef_ProfilingSteelSlab;
+        public Hi_CYjkDataDef_ProfilingSteelSlab()
+        {
+        }
+    }
+    /// <summary>
+    /// Every ID call below passes the stored pointer straight to native code. Setvalue must
+    /// therefore be called with a live object first.
+    /// </summary>
+    public unsafe class Hi_CYjkDataDef_BeamY : Hi_CYjkData_Def
+    {
+        private CYjkDataDef_BeamY* m_CYjkDataDef_BeamY;
+        public CYjkDataDef_BeamY* getValue()
+        {
+        	return m_CYjkDataDef_BeamY;
+        }
+        public void Setvalue(CYjkDataDef_BeamY* mCYjkDataDef_BeamY)
+        {
+           	m_CYjkDataDef_BeamY = mCYjkDataDef_BeamY;
+        }
+        public int GetID()
+        {
+        	// The cast treats the beam definition as a CYjkData_Base at the same address. This
+        	// relies on the native type deriving from the base at offset zero.
+        	int buf = Module1.GetID((CYjkData_Base*)m_CYjkDataDef_BeamY);
+        	return buf;
+        }
+        public int GetidNew()
+        {
+        	// The native new ID is unsigned and is reinterpreted as int. Values above 2147483647
+        	// come back negative, for example 4294967295 becomes -1.
+        	int buf = (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkDataDef_BeamY);
+        	return buf;
+        }
+    } 
+    /// <summary>
+    /// Unlike the other definition wrappers this one has no base class. It is created fresh by
+    /// Hi_CYjkData_Grid.GetSlabJYDefPtr on each call.
+    /// </summary>
+    public unsafe class Hi_CYjkDataDef_SlabY
+    {
+        private CYjkDataDef_SlabY* m_CYjkDataDef_SlabY;
+        public CYjkDataDef_SlabY* getValue()
+        {
+        	return m_CYjkDataDef_SlabY;
+        }
+        public void Setvalue(CYjkDataDef_SlabY* mCYjkDataDef_SlabY)
+        {
+           	m_CYjkDataDef_SlabY = mCYjkDataDef_SlabY;
+        }
+    }
+    /// <summary>
+    /// Dimensions and the value set by SetK are read and written in the native object directly.
+    /// Nothing is cached, so a read always reflects the latest native write.
+    /// </summary>
+    public unsafe class Hi_CYjkDataDef_FBeam : Hi_CYjkData_Def
+    {
+        private CYjkDataDef_FBeam* m_CYjkDataDef_FBeam;
+        public CYjkDataDef_FBeam* getValue()
+        {
+        	return m_CYjkDataDef_FBeam;
+        }
+        public void Setvalue(CYjkDataDef_FBeam* mCYjkDataDef_FBeam)
+        {
+           	m_CYjkDataDef_FBeam = mCYjkDataDef_FBeam;
+        }
+        public int GetB()
+        {
+        	int buf = Module1.GetB_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public int GetH()
+        {
+        	int buf = Module1.GetH_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public int GetBb()
+        {
+        	int buf = Module1.GetBb_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public int GetH1()
+        {
+        	int buf = Module1.GetH1_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public int GetH2()
+        {
+        	int buf = Module1.GetH2_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public int GetEc()
+        {
+        	int buf = Module1.GetEc_FBeam(m_CYjkDataDef_FBeam);
+        	return buf;
+        }
+        public void SetB(int nB)
+        {
+        	Module1.SetB_FBeam(m_CYjkDataDef_FBeam, nB);
+        }
+        public void SetH(int nH)
+        {
+        	Module1.SetH_FBeam(m_CYjkDataDef_FBeam, nH);
+        }
+        public void SetBb(int nBb)
+        {
+        	Module1.SetBb_FBeam(m_CYjkDataDef_FBeam, nBb);
+        }
+        public void SetH1(int nH1)
+        {
+        	Module1.SetH1_FBeam(m_CYjkDataDef_FBeam, nH1);
+        }
+        public void SetH2(int nH2)
+        {
+        	Module1.SetH2_FBeam(m_CYjkDataDef_FBeam, nH2);
+        }
+        public void SetEc(int nEc)
+        {
+        	Module1.SetEc_FBeam(m_CYjkDataDef_FBeam, nEc);
+        }
+        /// <summary>
+        /// SetK goes through the shared definition setter rather than an FBeam-specific one. The
+        /// FBeam pointer is passed where that setter's parameter type is expected.
+        /// </summary>
+        public void SetK(Integer nk)
+        {
+        	Module1.SetK_Def(m_CYjkDataDef_FBeam, nk);
+        }
+    }
+    public unsafe class Hi_CYjkDataDef_ZD : Hi_CYjkData_Def
+    {
+        private CYjkDataDef_ZD* m_CYjkDataDef_ZD;
+        public CYjkDataDef_ZD* getValue()
+        {
+        	return m_CYjkDataDef_ZD;
+        }
+        public void Setvalue(CYjkDataDef_ZD* mCYjkDataDef_ZD)
+        {
+           	m_CYjkDataDef_ZD = mCYjkDataDef_ZD;
+        }
+    } 
+    public unsafe class Hi_CYjkDataDef_Pile : Hi_CYjkData_Def
+    {
+        private CYjkDataDef_Pile* m_CYjkDataDef_Pile;
+        public CYjkDataDef_Pile* getValue()
+        {
+        	return m_CYjkDataDef_Pile;
+        }
+        public void Setvalue(CYjkDataDef_Pile* mCYjkDataDef_Pile)
+        {
+           	m_CYjkDataDef_Pile = mCYjkDataDef_Pile;
+        }
+        /// <summary>
+        /// Any nonzero native result counts as true, not only 1. The intermediate byte keeps the
+        /// result at exactly 0 or 1 before the comparison.
+        /// </summary>
+        public bool IsAnchor()
+        {
+        	bool hr = false;
+        	byte mbyte;
+        	if ( Module1.IsAnchor_Pile(m_CYjkDataDef_Pile)!= 0)
+        	{
+        		mbyte = 1;
+        	}
+        	else
+        	{
+        		mbyte = 0;
+        	}
+        	hr = (mbyte!= 0);
+        	return hr;
+        }
+    }
+    /// <summary>
+    /// Wraps a native load record. Element and node references are kept both as plain IDs and as
+    /// unsigned new IDs, and each kind has its own getter and setter.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Load : Hi_CYjkData_App
+    {
+        private CYjkData_Load* m_CYjkData_Load;
+        /// <summary>
+        /// A new wrapper is built on every call, so two calls give distinct objects around the same
+        /// native pointer; compare pointers via getValue, not references. If the native call
+        /// returns null, the wrapper holds null and later calls through it pass null to native
+        /// code.
+        /// </summary>
+        public Hi_CYjkData_Base GetElementPtr()
+        {
+        	Hi_CYjkData_Base hCYjkData_Base = null;
+        	hCYjkData_Base = new Hi_CYjkData_Base();
+        	Hi_CYjkData_Base h3;
+        	CYjkData_Base* buf = Module1.GetElementPtr_Load(m_CYjkData_Load);
+        	hCYjkData_Base.Setvalue(buf);
+        	h3 = hCYjkData_Base;
+        	return h3;
+        }
+        public int GetElementID()
+        {
+        	int id = Module1.GetElementID_Load(m_CYjkData_Load);
+        	return id;
+        }
+        public int GetLoadType()
+        {
+        	int id = Module1.GetLoadType_Load(m_CYjkData_Load);
+        	return id;
+        }
+        /// <summary>
+        /// The unsigned native ID is reinterpreted as int. This round-trips with SetElementidNew,
+        /// which casts back to uint, so the bit pattern is kept, e.g. -1 to 4294967295 and back.
+        /// </summary>
+        public int GetElementidNew()
+        {
+        	int id = (int)Module1.GetElementIDNew_Load(m_CYjkData_Load);
+        	return id;
+        }
+        public int GetNodeidNew()
+        {
+        	int id = (int)Module1.GetNodeIDNew_Load(m_CYjkData_Load);
+        	return id;
+        }
+        /// <summary>
+        /// The method name says FPara but it reads the native PStr-based ID. Both names refer to
+        /// the same value.
+        /// </summary>
+        public int GetIDByFPara()
+        {
+        	int id = Module1.GetIDByPStr_Load(m_CYjkData_Load);
+        	return id;
+        }
+        public void SetElementID(int id)
+        {
+        	Module1.SetElementID_Load(m_CYjkData_Load, id);
+        }
+        /// <summary>
+        /// A negative argument becomes a large unsigned ID rather than being rejected, e.g. -2 is
+        /// stored as 4294967294.
+        /// </summary>
+        public void SetElementidNew(int id)
+        {
+        	Module1.SetElementIDNew_Load(m_CYjkData_Load, (uint)id);
+        }
+        public void SetNodeidNew(int id)
+        {
+        	Module1.SetNodeIDNew_Load(m_CYjkData_Load, (uint)id);
+        }
+        public void SetLoadType(Integer n)
+        {
+        	Module1.SetLoadType_Load(m_CYjkData_Load, n);
+        }
+    }
+    /// <summary>
+    /// The constructor forwards both IDs to the base constructor. The native pointer is separate
+    /// and stays null until Setvalue.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Global : Hi_CYjkData_Base
+    {
+        private CYjkData_Global* m_CYjkData_Global;
+        /// <summary>
+        /// The unsigned id is cast to Integer (Int32) unchecked, so ids above 2147483647 reach the
+        /// base as negative numbers.
+        /// </summary>
+        public Hi_CYjkData_Global(UInt32 id, Integer nID)
+        	:base((Integer)id, nID)
+        {
+        }
+        public CYjkData_Global* getValue()
+        {
+        	return m_CYjkData_Global;
+        }
+        public void Setvalue(CYjkData_Global* mCYjkData_Global)
+        {
+        	m_CYjkData_Global = mCYjkData_Global;
+        }
+    }
+    /// <summary>
+    /// The crane keeps two parallel sets of references. The New fields are unsigned IDs read
+    /// through int casts; the IDCH, JAN and IDX fields are plain Integer values read as they are.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Crane : Hi_CYjkData_App_Base
+    {
+        private CYjkData_Crane* m_CYjkData_Crane;
+        public CYjkData_Crane* getValue()
+        {
+        	return m_CYjkData_Crane;
+        }
+        public void Setvalue(CYjkData_Crane* mCYjkData_Crane)
+        {
+        	m_CYjkData_Crane = mCYjkData_Crane;
+        }
+        /// <summary>
+        /// This cast and those in the other New getters below wrap values above int.MaxValue to
+        /// negative. The matching setters cast back to UInt32, so a get followed by a set keeps the
+        /// native value.
+        /// </summary>
+        public int GetCh1idNew()
+        {
+        	int id = (int)Module1.GetCh1idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetCh2idNew()
+        {
+        	int id = (int)Module1.GetCh2idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetAx1idNew()
+        {
+        	int id = (int)Module1.GetAx1idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetNd11idNew()
+        {
+        	int id = (int)Module1.GetNd11idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetNd12idNew()
+        {
+        	int id = (int)Module1.GetNd12idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetAx2idNew()
+        {
+        	int id = (int)Module1.GetAx2idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetNd21idNew()
+        {
+        	int id = (int)Module1.GetNd21idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetNd22idNew()
+        {
+        	int id = (int)Module1.GetNd22idNew_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        /// <summary>
+        /// Float getters and setters pass values through unchanged, with no rounding or range check
+        /// on this side.
+        /// </summary>
+        public float GetEX1()
+        {
+        	float f = Module1.GetEX1_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public float GetEX2()
+        {
+        	float f = Module1.GetEX2_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public float GetHX()
+        {
+        	float f = Module1.GetHX_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public float GetF1()
+        {
+        	float f = Module1.GetF1_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public float GetF2()
+        {
+        	float f = Module1.GetF2_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public float GetEz()
+        {
+        	float f = Module1.GetEz_Crane(m_CYjkData_Crane);
+        	return f;
+        }
+        public int GetIDCHNUM()
+        {
+        	int id = Module1.GetIDCHNUM_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDCH1()
+        {
+        	int id = Module1.GetIDCH1_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDCH2()
+        {
+        	int id = Module1.GetIDCH2_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetJAN1()
+        {
+        	int id = Module1.GetJAN1_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDX11()
+        {
+        	int id = Module1.GetIDX11_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDX12()
+        {
+        	int id = Module1.GetIDX12_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetJAN2()
+        {
+        	int id = Module1.GetJAN2_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDX21()
+        {
+        	int id = Module1.GetIDX21_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        public int GetIDX22()
+        {
+        	int id = Module1.GetIDX22_Crane(m_CYjkData_Crane);
+        	return id;
+        }
+        /// <summary>
+        /// Negative IDs are not rejected; they are stored as large unsigned values through the
+        /// unchecked UInt32 cast.
+        /// </summary>
+        public void SetCh1idNew(int idCh1)
+        {
+        	Module1.SetCh1idNew_Crane(m_CYjkData_Crane, (UInt32)idCh1);
+        }
+        public void SetCh2idNew(int idCh2)
+        {
+        	Module1.SetCh2idNew_Crane(m_CYjkData_Crane, (UInt32)idCh2);
+        }
+        public void SetAx1idNew(int idAx1)
+        {
+        	Module1.SetAx1idNew_Crane(m_CYjkData_Crane, (UInt32)idAx1);
+        }
+        public void SetNd11idNew(int idNd11)
+        {
+        	Module1.SetNd11idNew_Crane(m_CYjkData_Crane, (UInt32)idNd11);
+        }
+        public void SetNd12idNew(int idNd12)
+        {
+        	Module1.SetNd12idNew_Crane(m_CYjkData_Crane, (UInt32)idNd12);
+        }
+        public void SetAx2idNew(int idAx2)
+        {
+        	Module1.SetAx2idNew_Crane(m_CYjkData_Crane, (UInt32)idAx2);
+        }
+        public void SetNd21idNew(int idNd21)
+        {
+        	Module1.SetNd21idNew_Crane(m_CYjkData_Crane, (UInt32)idNd21);
+        }
+        public void SetNd22idNew(int idNd22)
+        {
+        	Module1.SetNd22idNew_Crane(m_CYjkData_Crane, (UInt32)idNd22);
+        }
+        public void SetEX1(float f)
+        {
+        	Module1.SetEX1_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetEX2(float f)
+        {
+        	Module1.SetEX2_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetHX(float f)
+        {
+        	Module1.SetHX_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetF1(float f)
+        {
+        	Module1.SetF1_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetF2(float f)
+        {
+        	Module1.SetF2_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetEz(float f)
+        {
+        	Module1.SetEz_Crane(m_CYjkData_Crane, f);
+        }
+        public void SetIDCHNUM(Integer n)
+        {
+        	Module1.SetIDCHNUM_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDCH1(Integer n)
+        {
+        	Module1.SetIDCH1_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDCH2(Integer n)
+        {
+        	Module1.SetIDCH2_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetJAN1(Integer n)
+        {
+        	Module1.SetJAN1_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDX11(Integer n)
+        {
+        	Module1.SetIDX11_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDX12(Integer n)
+        {
+        	Module1.SetIDX12_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetJAN2(Integer n)
+        {
+        	Module1.SetJAN2_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDX21(Integer n)
+        {
+        	Module1.SetIDX21_Crane(m_CYjkData_Crane, n);
+        }
+        public void SetIDX22(Integer n)
+        {
+        	Module1.SetIDX22_Crane(m_CYjkData_Crane, n);
+        }
+    }
+    /// <summary>
+    /// Slab wrapper whose getters and setters all go through native calls on the stored pointer.
+    /// GetId and GetID return the same native ID.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Slab : Hi_CYjkData_App_Base
+    {
+        private CYjkData_Slab* m_CYjkData_Slab;
+        public CYjkData_Slab* getValue()
+        {
+        	return m_CYjkData_Slab;
+        }
+        public void Setvalue(CYjkData_Slab* mCYjkData_Slab)
+        {
+        	m_CYjkData_Slab = mCYjkData_Slab;
+        }
+        public int GetId()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
+        	return id;
+        }
+        /// <summary>
+        /// Values above 2147483647 come back negative because of the cast from the unsigned native
+        /// ID.
+        /// </summary>
+        public int GetidNew()
+        {
+        	int id = (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkData_Slab);
+        	return id;
+        }
+        /// <summary>
+        /// Any nonzero native flag maps to true.
+        /// </summary>
+        public bool IsHole()
+        {
+        	bool hr = false;
+        	byte mbyte;
+        	if ( Module1.IsHole_Slab(m_CYjkData_Slab)!= 0)
+        	{
+        		mbyte = 1;
+        	}
+        	else
+        	{
+        		mbyte = 0;
+        	}
+        	hr = (mbyte!= 0);
+        	return hr;
+        }
+        public int GetCC()
+        {
+        	int id = Module1.GetCC_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public int GetThick()
+        {
+        	int id = Module1.GetThick_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public int GetTransWay()
+        {
+        	int id = Module1.GetTransWay_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public Double GetAng1()
+        {
+        	double f = Module1.GetAng1_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public Double GetAng2()
+        {
+        	double f = Module1.GetAng2_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public Double GetLive()
+        {
+        	double f = Module1.GetLive_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public Double GetDead()
+        {
+        	double f = Module1.GetDead_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public int GetShape()
+        {
+        	int id = Module1.GetShape_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public int GetYZBLX()
+        {
+        	int id = Module1.GetYZBLX_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public int GetYZBID()
+        {
+        	int id = Module1.GetYZBID_Slab(m_CYjkData_Slab);
+        	return id;
+        }
+        public Double GetXc()
+        {
+        	double f = Module1.GetXc_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public Double GetYc()
+        {
+        	double f = Module1.GetYc_Slab(m_CYjkData_Slab);
+        	return f;
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
+        	return id;
+        }
+        public void SetThick(Integer n)
+        {
+        	Module1.SetThick_Slab(m_CYjkData_Slab, n);
+        }
+        public void SetTransWay(Integer n)
+        {
+        	Module1.SetTransWay_Slab(m_CYjkData_Slab, n);
+        }
+        public void SetAng1(Double d)
+        {
+        	Module1.SetAng1_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetAng2(Double d)
+        {
+        	Module1.SetAng2_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetLive(Double d)
+        {
+        	Module1.SetLive_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetDead(Double d)
+        {
+        	Module1.SetDead_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetShape(Integer n)
+        {
+        	Module1.SetShape_Slab(m_CYjkData_Slab, n);
+        }
+        public void SetYZBLX(Integer n)
+        {
+        	Module1.SetYZBLX_Slab(m_CYjkData_Slab, n);
+        }
+        public void SetYZBID(Integer n)
+        {
+        	Module1.SetYZBID_Slab(m_CYjkData_Slab, n);
+        }
+        public void SetXc(Double d)
+        {
+        	Module1.SetXc_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetYc(Double d)
+        {
+        	Module1.SetYc_Slab(m_CYjkData_Slab, d);
+        }
+        public void SetCC(Integer nCC)
+        {
+        	Module1.SetCC_Slab(m_CYjkData_Slab, nCC);
+        }
+        /// <summary>
+        /// The hole ID is cast to UInt32, so a negative idHole is passed on as a large unsigned ID.
+        /// Returns true only when the native call returns nonzero.
+        /// </summary>
+        public bool AppendHole(Integer idHole)
+        {
+        	bool hr = false;
+        	byte mbyte;
+        	if ( Module1.AppendHole_Slab(m_CYjkData_Slab, (UInt32)idHole)!= 0)
+        	{
+        		mbyte = 1;
+        	}
+        	else
+        	{
+        		mbyte = 0;
+        	}
+        	hr = (mbyte!= 0);
+        	return hr;
+        }
+        /// <summary>
+        /// The four Clear methods act on the native slab right away. Data dropped on the native
+        /// side cannot be recovered through this wrapper.
+        /// </summary>
+        public void ClearAllDef()
+        {
+        	Module1.ClearAllDef_Slab(m_CYjkData_Slab);
+        }
+        public void ClearIndex()
+        {
+        	Module1.ClearIndex_Slab(m_CYjkData_Slab);
+        }
+        public void ClearLoad()
+        {
+        	Module1.ClearLoad_Slab(m_CYjkData_Slab);
+        }
+        public void ClearGJ()
+        {
+        	Module1.ClearGJ_Slab(m_CYjkData_Slab);
+        }
+    }
+    /// <summary>
+    /// Keeps its own MidSlab pointer, separate from the base Slab pointer. This Setvalue does not
+    /// set the base pointer, so inherited Slab methods use whatever was given to the base Setvalue.
+    /// </summary>
+    public unsafe class Hi_CYjkData_MidSlab : Hi_CYjkData_Slab
+    {
+        private CYjkData_MidSlab* m_CYjkData_MidSlab;
+        /// <summary>
+        /// The new modifier hides the base getValue. Through a Hi_CYjkData_Slab reference the base
+        /// pointer is returned instead.
+        /// </summary>
+        public new CYjkData_MidSlab* getValue()
+        {
+        	return m_CYjkData_MidSlab;
+        }
+        public void Setvalue(CYjkData_MidSlab* mCYjkData_MidSlab)
+        {
+        	m_CYjkData_MidSlab = mCYjkData_MidSlab;
+        }
+    } 
+    /// <summary>
+    /// The node is a view over a native node. Setters write straight through, and there is no
+    /// setter for Z here.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Node : Hi_CYjkData_App_Base
+    {
+        private CYjkData_Node* m_CYjkData_Node;
+        public CYjkData_Node* getValue()
+        {
+        	return m_CYjkData_Node;
+        }
+        public void Setvalue(CYjkData_Node* mCYjkData_Node)
+        {
+        	m_CYjkData_Node = mCYjkData_Node;
+        }
+        /// <summary>
+        /// Returns the raw native support code as an int rather than a bool, so callers must not
+        /// assume it is only 0 or 1.
+        /// </summary>
+        public int IsSupport()
+        {
+        	int id = Module1.IsSupport_Node(m_CYjkData_Node);
+        	return id;
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Node);
+        	return id;
+        }
+        public Double GetZ()
+        {
+        	double f = Module1.GetZ_Node(m_CYjkData_Node);
+        	return f;
+        }
+        public void Set3D()
+        {
+        	Module1.Set3D_Node(m_CYjkData_Node);
+        }
+        public void SetX(Double x)
+        {
+        	Module1.SetX_Node(m_CYjkData_Node, x);
+        }
+        public void SetY(Double y)
+        {
+        	Module1.SetY_Node(m_CYjkData_Node, y);
+        }
+        public void SetEon(Integer Eon)
+        {
+        	Module1.SetEon_Node(m_CYjkData_Node, Eon);
+        }
+    }
+    /// <summary>
+    /// The node getters wrap pointers owned by the native axis. The returned wrappers become
+    /// invalid once that axis is removed.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Axis : Hi_CYjkData_App_Base
+    {
+        private CYjkData_Axis* m_CYjkData_Axis;
+        public CYjkData_Axis* getValue()
+        {
+        	return m_CYjkData_Axis;
+        }
+        public void Setvalue(CYjkData_Axis* mCYjkData_Axis)
+        {
+        	m_CYjkData_Axis = mCYjkData_Axis;
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Axis);
+        	return id;
+        }
+        /// <summary>
+        /// Each call allocates a new wrapper around the native node pointer. A null native result
+        /// gives a wrapper holding null.
+        /// </summary>
+        public Hi_CYjkData_Node GetNode1Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode1Ptr_Axis(m_CYjkData_Axis);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Node GetNode2Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode2Ptr_Axis(m_CYjkData_Axis);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Node GetCenPtr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetCenPtr_Axis(m_CYjkData_Axis);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        /// <summary>
+        /// Any nonzero native flag maps to true.
+        /// </summary>
+        public bool IsArc()
+        {
+        	bool hr = false;
+        	byte mbyte;
+        	if ( Module1.IsArc_Axis(m_CYjkData_Axis)!= 0)
+        	{
+        		mbyte = 1;
+        	}
+        	else
+        	{
+        		mbyte = 0;
+        	}
+        	hr = (mbyte!= 0);
+        	return hr;
+        }
+    }
+    /// <summary>
+    /// The grid can be set up either through IDs (SetNode1ID and the others) or through pointers
+    /// (SetNode1Ptr and the others). This wrapper keeps the two in step in neither direction; the
+    /// native object receives each call as given.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Grid : Hi_CYjkData_App_Base
+    {
+        private CYjkData_Grid* m_CYjkData_Grid;
+        public CYjkData_Grid* getValue()
+        {
+        	return m_CYjkData_Grid;
+        }
+        public void Setvalue(CYjkData_Grid* mCYjkData_Grid)
+        {
+        	m_CYjkData_Grid = mCYjkData_Grid;
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Grid);
+        	return id;
+        }
+        public Double GetRadius()
+        {
+        	double d = Module1.GetRadius_Grid(m_CYjkData_Grid);
+        	return d;
+        }
+        /// <summary>
+        /// Returns a new wrapper on every call around the node the native grid currently
+        /// references.
+        /// </summary>
+        public Hi_CYjkData_Node GetNode1Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode1Ptr_Grid(m_CYjkData_Grid);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Node GetNode2Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode2Ptr_Grid(m_CYjkData_Grid);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Node GetCenNodePtr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetCenNodePtr_Grid(m_CYjkData_Grid);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Axis GetAxisPtr()
+        {
+        	Hi_CYjkData_Axis hCYjkData_Axis = null;
+        	hCYjkData_Axis = new Hi_CYjkData_Axis();
+        	Hi_CYjkData_Axis h3;
+        	CYjkData_Axis* buf = Module1.GetAxisPtr_Grid(m_CYjkData_Grid);
+        	hCYjkData_Axis.Setvalue(buf);
+        	h3 = hCYjkData_Axis;
+        	return h3;
+        }
+        /// <summary>
+        /// Returns a new Hi_CYjkDataDef_SlabY around the native definition pointer, which may be
+        /// null if the grid has none.
+        /// </summary>
+        public Hi_CYjkDataDef_SlabY GetSlabJYDefPtr()
+        {
+        	Hi_CYjkDataDef_SlabY hCYjkDataDef_SlabY = null;
+        	hCYjkDataDef_SlabY = new Hi_CYjkDataDef_SlabY();
+        	Hi_CYjkDataDef_SlabY h3;
+        	CYjkDataDef_SlabY* buf = Module1.GetSlabJYDefPtr_Grid(m_CYjkData_Grid);
+        	hCYjkDataDef_SlabY.Setvalue(buf);
+        	h3 = hCYjkDataDef_SlabY;
+        	return h3;
+        }
+        public void SetNode1ID(Integer nID)
+        {
+        	Module1.SetNode1ID_Grid(m_CYjkData_Grid, nID);
+        }
+        public void SetNode2ID(Integer nID)
+        {
+        	Module1.SetNode2ID_Grid(m_CYjkData_Grid, nID);
+        }
+        public void SetAxisID(Integer nID)
+        {
+        	Module1.SetAxisID_Grid(m_CYjkData_Grid, nID);
+        }
+        /// <summary>
+        /// p must not be null; p.getValue() throws NullReferenceException before any native call is
+        /// made. The node pointer passed in is stored by native code, so the node must stay alive
+        /// as long as the grid uses it.
+        /// </summary>
+        public void SetNode1Ptr(Hi_CYjkData_Node p)
+        {
+        	CYjkData_Node* val = p.getValue();
+        	Module1.SetNode1Ptr_Grid(m_CYjkData_Grid, val);
+        }
+        public void SetNode2Ptr(Hi_CYjkData_Node p)
+        {
+        	CYjkData_Node* val = p.getValue();
+        	Module1.SetNode2Ptr_Grid(m_CYjkData_Grid, val);
+        }
+        public void SetCenNodePtr(Hi_CYjkData_Node p)
+        {
+        	CYjkData_Node* val = p.getValue();
+        	Module1.SetCenNodePtr_Grid(m_CYjkData_Grid, val);
+        }
+        /// <summary>
+        /// pDef must not be null for the same reason. Whether the definition is copied or
+        /// referenced is decided on the native side.
+        /// </summary>
+        public void AddSlabJY(Hi_CYjkDataDef_SlabY pDef)
+        {
+        	CYjkDataDef_SlabY* val = pDef.getValue();
+        	Module1.AddSlabJY_Grid(m_CYjkData_Grid, val);
+        }
+    }
+    /// <summary>
+    /// Skin wrapper exposing only its native pointer. GetLoadListPtr leaves the caller's array
+    /// unchanged.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Skin : Hi_CYjkData_App_Base  
+    {
+        private CYjkData_Skin* m_CYjkData_Skin;
+        public CYjkData_Skin* getValue()
+        {
+        	return m_CYjkData_Skin;
+        }
+        public void Setvalue(CYjkData_Skin* mCYjkData_Skin)
+        {
+        	m_CYjkData_Skin = mCYjkData_Skin;
+        }
+        public void GetLoadListPtr(Integer[] listptr)
+        {
+        }
+    }
+    public unsafe class Hi_CYjkData_YZGJ : Hi_CYjkData_App_Base
+    {
+        private CYjkData_YZGJ* m_CYjkData_YZGJ;
+        public CYjkData_YZGJ* getValue()
+        {
+        	return m_CYjkData_YZGJ;
+        }
+        public void Setvalue(CYjkData_YZGJ* mCYjkData_YZGJ)
+        {
+        	m_CYjkData_YZGJ = mCYjkData_YZGJ;
+        }
+        public int GetGJKind()
+        {
+        	int id = Module1.GetGJKind_YZGJ(m_CYjkData_YZGJ);
+        	return id;
+        }
+        /// <summary>
+        /// The unsigned native ID is reinterpreted as int and round-trips with SetGJidNew through
+        /// the uint cast.
+        /// </summary>
+        public int GetGJidNew()
+        {
+        	int id = (int)Module1.GetGJIDNew_YZGJ(m_CYjkData_YZGJ);
+        	return id;
+        }
+        public void SetGJKind(Integer n)
+        {
+        	Module1.SetGJKind_YZGJ(m_CYjkData_YZGJ, n);
+        }
+        public void SetGJidNew(int id)
+        {
+        	Module1.SetGJIDNew_YZGJ(m_CYjkData_YZGJ, (uint)id);
+        }
+        /// <summary>
+        /// Returns the referenced component as a base wrapper only. Callers needing a specific type
+        /// must rewrap the pointer themselves.
+        /// </summary>
+        public Hi_CYjkData_Base GetGJPtr()
+        {
+        	Hi_CYjkData_Base hCYjkData_Base = null;
+        	hCYjkData_Base = new Hi_CYjkData_Base();
+        	Hi_CYjkData_Base h3;
+        	CYjkData_Base* buf = Module1.GetGJPtr_YZGJ(m_CYjkData_YZGJ);
+        	hCYjkData_Base.Setvalue(buf);
+        	h3 = hCYjkData_Base;
+        	return h3;
+        }
+    }
+    /// <summary>
+    /// For the brace, SetdefID casts the pointer to CYjkData_App*. This relies on the native brace
+    /// deriving from the App type at offset zero.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Brace : Hi_CYjkData_App
+    {
+        private CYjkData_Brace* m_CYjkData_Brace;
+        public CYjkData_Brace* getValue()
+        {
+        	return m_CYjkData_Brace;
+        }
+        public void Setvalue(CYjkData_Brace* mCYjkData_Brace)
+        {
+        	m_CYjkData_Brace = mCYjkData_Brace;
+        }
+        public void SetdefID(Integer defid)
+        {
+        	Module1.SetdefID_App((CYjkData_App*)m_CYjkData_Brace, defid);
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Brace);
+        	return id;
+        }
+        public Hi_CYjkData_Node GetNode1Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode1Ptr_Brace(m_CYjkData_Brace);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        public Hi_CYjkData_Node GetNode2Ptr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNode2Ptr_Brace(m_CYjkData_Brace);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+    }
+    /// <summary>
+    /// For the column, SetdefID and GetID likewise reinterpret the column pointer as its App and
+    /// Base types.
+    /// </summary>
+    public unsafe class Hi_CYjkData_Column : Hi_CYjkData_App
+    {
+        private CYjkData_Column* m_CYjkData_Column;
+        public CYjkData_Column* getValue()
+        {
+        	return m_CYjkData_Column;
+        }
+        public void Setvalue(CYjkData_Column* mCYjkData_Column)
+        {
+        	m_CYjkData_Column = mCYjkData_Column;
+        }
+        public void SetdefID(Integer defid)
+        {
+        	Module1.SetdefID_App((CYjkData_App*)m_CYjkData_Column, defid);
+        }
+        public int GetID()
+        {
+        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Column);
+        	return id;
+        }
+        public int GetHeight()
+        {
+        	int id = Module1.GetHeight_Column(m_CYjkData_Column);
+        	return id;
+        }
+        /// <summary>
+        /// Returns a new wrapper around the column's native node each call, possibly holding null.
+        /// </summary>
+        public Hi_CYjkData_Node GetNodePtr()
+        {
+        	Hi_CYjkData_Node hCYjkData_Node = null;
+        	hCYjkData_Node = new Hi_CYjkData_Node();
+        	Hi_CYjkData_Node h3;
+        	CYjkData_Node* buf = Module1.GetNodePtr_Column(m_CYjkData_Column);
+        	hCYjkData_Node.Setvalue(buf);
+        	h3 = hCYjkData_Node;
+        	return h3;
+        }
+        /// <summary>
+        /// Leaves the LoadList array untouched, so its contents after the call are what the caller
+        /// put in.
+        /// </summary>
+        public void GetLoadListPtr(Integer[] LoadList)
+        {
+        }
+    }
+}

@@ -1,0 +1,441 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Transferdata
+{
+    class GlobeConstZbim
+    {
+        /// <summary>
+        /// Every entry point below binds to this path at first call, so the native library must
+        /// exist exactly here on the running machine; a missing file surfaces as a
+        /// DllNotFoundException on the first call.
+        /// </summary>
+        public const string strDllPaths = @"E:\4.0\run\x64\Release\IFCtoZBIMProject.dll";
+    }
+
+    /// <summary>
+    /// P/Invoke bridge to the native engine; all entry points use cdecl, so the native exports must
+    /// be declared with the same calling convention or the stack is left unbalanced after each
+    /// call.
+    /// </summary>
+    class InterfaceProject
+    {     
+        /// <summary>
+        /// Levels are collected one by one here and take effect in the engine only after SETLevel
+        /// is called.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddLevelInfo")]
+        public static extern void AddLevels(double elevation, string name);
+        
+        /// <summary>
+        /// Call after all AddLevels calls; levels added afterwards are not part of this push.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetLevelToZbim")]
+        public static extern void SETLevel();
+
+        /// <summary>
+        /// Takes no arguments and returns nothing, so any failure inside the native side is not
+        /// reported back to the caller.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "OpenIFCtoZbim")]
+        public static extern void OpenIFCtoZbim();
+
+        //2024.11.06 添加类型拆分数据传输
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddBeamFamilyTypes")]
+        public static extern void AddBeamFamilyTypes(String[] strArrname, String[] strArrValue, int size);
+
+        /// <summary>
+        /// Same contract as the beam version: names and values are parallel arrays, and size gives
+        /// how many entries the native side reads from each.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddColFamilyTypes")]
+        public static extern void AddColFamilyTypes(String[] strArrname, String[] strArrValue, int size);
+
+        /// <summary>
+        /// Parallel name/value arrays; size must not exceed either array length, since the native
+        /// side reads that many entries without a managed bounds check.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddWallFamilyTypes")]
+        public static extern void AddWallFamilyTypes(String[] strArrname, String[] strArrValue, int size);
+
+        /// <summary>
+        /// Parallel name/value arrays as for beams, columns and walls; size is the entry count
+        /// passed to the native side.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddSlabFamilyTypes")]
+        public static extern void AddSlabFamilyTypes(String[] strArrname, String[] strArrValue, int size);
+
+        /// <summary>
+        /// Clear functions reset the native per-category buffers so that the next batch of Add
+        /// calls does not append to stale entries.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearBeamFamilyTypes")]
+        public static extern void ClearBeamFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearColFamilyTypes")]
+        public static extern void ClearColFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearWallFamilyTypes")]
+        public static extern void ClearWallFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearSlabFamilyTypes")]
+        public static extern void ClearSlabFamilyTypes();
+
+        /// <summary>
+        /// The AddAll, SetAll and ClearAll groups act on the whole category at once and take no
+        /// arguments; call them only after the matching per-type Add calls have filled the buffer.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddAllBeamFamilyTypes")]
+        public static extern void AddAllBeamFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddAllColFamilyTypes")]
+        public static extern void AddAllColFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddAllWallFamilyTypes")]
+        public static extern void AddAllWallFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddAllSlabFamilyTypes")]
+        public static extern void AddAllSlabFamilyTypes();
+
+        /// <summary>
+        /// Pushes the collected beam types into the engine; instances that reference a type name
+        /// should be sent only after their type has been set.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllBeamFamilyTypes")]
+        public static extern void SetAllBeamFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllColFamilyTypes")]
+        public static extern void SetAllColFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllWallFamilyTypes")]
+        public static extern void SetAllWallFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllSlabFamilyTypes")]
+        public static extern void SetAllSlabFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearAllBeamFamilyTypes")]
+        public static extern void ClearAllBeamFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearAllSlabFamilyTypes")]
+        public static extern void ClearAllSlabFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearAllColFamilyTypes")]
+        public static extern void ClearAllColFamilyTypes();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "ClearAllWallFamilyTypes")]
+        public static extern void ClearAllWallFamilyTypes();
+
+        //2024,11.06 结构信息传输
+        // Revit端传入
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddBeamInstance")]
+        public static extern void AddBeamInstances(String typeName, String instanceName,
+                                                   double pt1x, double pt1y, double pt1z, double pt2x, double pt2y, double pt2z,
+                                                   double Ypy, double Zpy, double DQFS, String levelname, String floorname);
+
+        /// <summary>
+        /// A column is given by one base point plus top and base offsets and elevations, so its
+        /// height comes from TopEle/BaseEle and the moves, not from a second point.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddColInstance")]
+        public static extern void AddColInstances(String typeName, String instanceName,
+                                                  double pt1x, double pt1y, double pt1z, double TopMove, double BaseMove, double TopEle, double BaseEle,
+                                                  double colAngle, String floorname);
+
+        /// <summary>
+        /// A wall is given by its two base-line end points plus top and base offsets and
+        /// elevations.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddWallInstance")]
+        public static extern void AddWallInstance(String typeName, String instanceName,
+                                                  double pt1x, double pt1y, double pt1z, double pt2x, double pt2y, double pt2z,
+                                                  double TopMove, double BaseMove, double TopEle, double BaseEle, String floorname);
+
+        /// <summary>
+        /// The outline is passed as three parallel coordinate arrays; size is the vertex count,
+        /// although it is declared as double, and each array must hold at least that many values.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "AddSlabInstance")]
+        public static extern void AddSlabInstance(String typeName, String instanceName, String levelname, String floorname,
+                                                  double TopMove, double[] dPtx, double[] dPty, double[] dPtz, double size);
+
+        /// <summary>
+        /// Commits all instances collected by the Add calls for this category; call it once after
+        /// the last Add call.
+        /// </summary>
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllBeamInstance")]
+        public static extern void SetAllBeamInstances();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllColInstance")]
+        public static extern void SetAllColInstances();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllWallInstance")]
+        public static extern void SetAllWallInstances();
+
+        [DllImport(GlobeConstZbim.strDllPaths, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Auto, EntryPoint = "SetAllSlabInstance")]
+        public static extern void SetAllSlabInstances();
+
+
+    }
+
+    /// <summary>
+    /// Straight segment whose geometry work is delegated to native GeoProject routines; the scratch
+    /// fields below hold the flattened coordinates for those calls, so one instance must not be
+    /// used from two threads at once.
+    /// </summary>
+    public class Line2D : Curve2D
+    {
+        //c++方法调用时传递数据用的中间变量
+        private double pt1x;
+        /// <summary>
+        /// Only X and Y are passed to the native side, so all results from this class are planar
+        /// and the Z values are discarded.
+        /// </summary>
+        private double pt1y;
+        private double pt2x;
+        private double pt2y;
+        private double ptIn1x;
+        private double ptIn1y;
+        private double ptIn2x;
+        private double ptIn2y;
+        private double ptInx;
+        private double ptIny;
+
+        /*
+         * 线两个端点
+         */
+        private Point3D pt1 = new Point3D();
+        /// <summary>
+        /// SetPT1 and SetPT2 store the given reference, not a copy, so later changes to that point
+        /// object move this line as well.
+        /// </summary>
+        private Point3D pt2 = new Point3D();
+
+        /// <summary>
+        /// Output buffers filled by the native calls through ref parameters; they keep the last
+        /// result until the next call overwrites them.
+        /// </summary>
+        private double ptOutx = 0;
+        private double ptOuty = 0;
+        private double ptOut1x = 0;
+        private double ptOut1y = 0;
+        private double ptOut2x = 0;
+        private double ptOut2y = 0;
+
+        public Line2D()
+        {
+        }
+
+        public void SetPT1(Point3D mpt1)
+        {
+            pt1 = mpt1;
+        }
+
+        public void SetPT2(Point3D mpt2)
+        {
+            pt2 = mpt2;
+        }
+
+        public Point3D GetPT1()
+        {
+            return pt1;
+        }
+
+        public Point3D GetPT2()
+        {
+            return pt2;
+        }
+
+        /*
+        * 判断点pt是否在当前线上，dev为公差
+        * 有传参dParam是，计算点到当前线的距离，将值保存在dParam
+        */
+        public override bool PtOn(Point3D pt, Devi dev, ref double dParam)
+        {
+            // The native call returns 1 when the point is on the line within the tolerance from
+            // dev; any other code is treated as not on it.
+            int nR = GeoProject.PtOn(pt1.X, pt1.Y, pt2.X, pt2.Y, pt.X, pt.Y,
+                               dev.A(), dev.R(), ref dParam);
+
+            if (nR == 1)
+                return true;
+            else
+                return false;
+
+        }
+        public override bool IsParallelTo(Curve2D cvt, Devi dev, ref double dist)
+        {
+            // A line and an arc are never treated as parallel.
+            if (cvt.GetIsArc() != this.GetIsArc())
+                return false;
+
+            /*
+             * cvt 为当前线的偏移曲线，计算两线之间的垂距，判断cvt是否偏离当前线的方向过多
+             * 若偏移过多，则不允许两线判断为平行
+             */
+            double dParam = 0.0;
+            double y = 0.0;
+            // The first ref argument of GetFoot receives dLen, so dParam and dvalue here are the
+            // distances returned for the two end points of cvt.
+            GetFoot(cvt.EndPoint1, ref dParam, ref y);
+            double dvalue = 0.0;
+            double x = 0.0;
+            GetFoot(cvt.EndPoint2, ref dvalue, ref x);
+            double len = cvt.Length();
+
+            // Relative skew of cvt: for example, end-point distances of 10 and 12 over a length of
+            // 400 give 2/400 = 0.005. A zero-length cvt divides by zero here and gives infinity or
+            // NaN.
+            double dpian = Math.Abs(dParam - dvalue) / len;
+
+            // Math.Tan expects radians; the angle tolerance dev.R() is divided by 180 here,
+            // without a factor of pi.
+            double dant = Math.Tan(dev.R() / 180);
+
+            if (dpian > Math.Abs(dant))
+                return false;
+
+            /*
+             * CreateIntiLine赋值当前线的两个点给成员变量pt1x等
+             * CreateInLine 赋值传入线cvt的两个点给成员变量ptIn1x等，cvt.EndPoint1.x
+             *判断是否平行
+             */
+            CreateIntiLine();
+            // This cast assumes cvt is a Line2D. The arc check above only rejects a mismatch in
+            // arc flags, so any other non-arc Curve2D throws InvalidCastException here.
+            Line2D cvt1 = (Line2D)cvt;
+            CreateInLine(cvt1);
+            // The distance tolerance for the native check is fixed at 0.01 rather than taken from
+            // dev.
+            int nR = GeoProject.IsParallelTo(pt1x, pt1y, pt2x, pt2y,
+                              ptIn1x, ptIn1y, ptIn2x, ptIn2y, dev.A(), 0.01, ref dist);
+
+            if (nR == 1)
+                return true;
+            else
+                return false;
+        }
+
+        /*
+         * 用于计算投影点与直线段的关系的
+         * 如果 一点在本条线段上的投影点不在本条线段上，则返回的垂足的位置分量不在0-1之间
+         */
+        public override Point3D GetFoot(Point3D pt, ref double dLen, ref double dParam)
+        {
+            // Order matters: the scratch fields must be refreshed from this line and from pt
+            // before the native call, because they may still hold values from an earlier call.
+            CreateIntiLine();
+            CreateInPt(pt);
+            GeoProject.GetFoot(pt1x, pt1y, pt2x, pt2y, ptInx, ptIny,
+                            ref ptOutx, ref ptOuty, ref dLen, ref dParam);
+
+            // The returned foot point always has Z = 0, whatever the Z values of the inputs.
+            return ReturnRstPt();
+
+        }
+
+        public override Curve2D OffsetBy(double dist)
+        {
+            CreateIntiLine();
+            GeoProject.OffsetBy(pt1x, pt1y, pt2x, pt2y, dist,
+                                ref ptOut1x, ref ptOut1y, ref ptOut2x, ref ptOut2y);
+            // The offset line keeps the Z of each original end point, unlike GetFoot and PointAt,
+            // which return Z = 0.
+            return ReturnRstOutLine();
+        }
+
+        private Line2D ReturnRstOutLine()
+        {
+            // These locals hide the pt1 and pt2 fields; the result is a new Line2D, and this line
+            // is not changed.
+            Point3D pt1 = new Point3D(ptOut1x, ptOut1y, EndPoint1.Z);
+            Point3D pt2 = new Point3D(ptOut2x, ptOut2y, EndPoint2.Z);
+            Line2D lineRet = new Line2D();
+            lineRet.SetPT1(pt1);
+            lineRet.SetPT2(pt2);
+            return lineRet;
+        }
+
+        //下面几个方法主要是作为中间变量用，以便于c++方法间的调用时数据的传递
+
+        //把当前线对象的端点对应保存成员变量pt1x为EndPoint1的x值
+        private void CreateIntiLine()
+        {
+            // Reads EndPoint1 and EndPoint2 from Curve2D, not the pt1 and pt2 fields set by SetPT1
+            // and SetPT2.
+            pt1x = EndPoint1.X;
+            pt1y = EndPoint1.Y;
+            pt2x = EndPoint2.X;
+            pt2y = EndPoint2.Y;
+        }
+
+        //主要是用于交点计算，判断两线的位置关系
+        private void CreateInLine(Line2D Ln)
+        {
+            ptIn1x = Ln.EndPoint1.X;
+            ptIn1y = Ln.EndPoint1.Y;
+            ptIn2x = Ln.EndPoint2.X;
+            ptIn2y = Ln.EndPoint2.Y;
+        }
+
+        //把传入pt赋值给成员变量 ptInx
+        private void CreateInPt(Point3D Pt)
+        {
+            ptInx = Pt.X;
+            ptIny = Pt.Y;
+        }
+
+        //返回赋值创建后的pt
+        private Point3D ReturnRstPt()
+        {
+            Point3D pt = new Point3D(ptOutx, ptOuty, 0);
+            return pt;
+        }
+
+        //传入距离值 dParam，返回相对于当前线的有向距(平行于线的距离)和垂距（垂直于线的距离），其实就是准点
+        //dOffset为偏移量
+        public override Point3D PointAt(double dParam, double dOffset = 0)
+        {
+            CreateIntiLine();
+            GeoProject.PointAt(pt1x, pt1y, pt2x, pt2y, dParam, dOffset, ref ptOutx, ref ptOuty);
+            // The native routine writes into the shared ptOutx and ptOuty fields, so the result is
+            // read back immediately, before any other geometry call on this instance.
+            return ReturnRstPt();
+        }
+
+        //计算点pnRt1，pntRet2层对于当前线的交点（参数传递）
+        public override int IntersectWithLine(Line2D Ln, Devi dev, int bConsiderBound, ref Point3D pntRet1, ref Point3D pntRet2)
+        {
+            CreateIntiLine();
+            CreateInLine(Ln);
+            // The return code from the native call is passed through unchanged to the caller;
+            // bConsiderBound is an int flag, as the native side expects.
+            int nR = GeoProject.LineIntersectWithLine(pt1x, pt1y, pt2x, pt2y, ptIn1x, ptIn1y, ptIn2x, ptIn2y,
+                                                      dev.A(), dev.R(), bConsiderBound,
+                                                      ref ptOut1x, ref ptOut1y, ref ptOut2x, ref ptOut2y);
+            pntRet1 = new Point3D(ptOut1x, ptOut1y, 0);
+            pntRet2 = new Point3D(ptOut2x, ptOut2y, 0);
+            return nR;
+        }
+
+        public override int IntersectWithArc(Arc2D Arc, Devi dev, int bConsiderBound, ref Point3D pntRet1, ref Point3D pntRet2)
+        {
+            CreateIntiLine();
+            // The arc is passed as its two end points plus its centre; the radius is not passed
+            // separately.
+            ptIn1x = Arc.GetPT1().X;
+            ptIn1y = Arc.GetPT1().Y;
+            ptIn2x = Arc.GetPT2().X;
+            ptIn2y = Arc.GetPT2().Y;
+            double ptcx = Arc.GetPTC().X;
+            double ptcy = Arc.GetPTC().Y;
+            int nR = GeoProject.LineIntersectWithArc(pt1x, pt1y, pt2x, pt2y, ptIn1x, ptIn1y, ptIn2x, ptIn2y, ptcx, ptcy,
+                                                      dev.A(), dev.R(), bConsiderBound,
+                                                      ref ptOut1x, ref ptOut1y, ref ptOut2x, ref ptOut2y);
+            // Both result points are always created with Z = 0, even when the return code reports
+            // fewer than two intersections.
+            pntRet1 = new Point3D(ptOut1x, ptOut1y, 0);
+            pntRet2 = new Point3D(ptOut2x, ptOut2y, 0);
+            return nR;
+        }
+    }
+    }
