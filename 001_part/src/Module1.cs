@@ -72,15 +72,12 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
 	public unsafe static extern void* EncodePointer(void* _Ptr);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniChar* AppendUniChars(UniChar* p0, UniChar* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* CloneUniString(UniString* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* ConcatUniStrings(UniString* p0, UniString* p1);
@@ -88,15 +85,12 @@ internal partial class Module1
 	/// Releases a UniString made by the clone, concat or slice helpers; each such string is freed
 	/// once, and never after release.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void FreeUniString(UniString* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _invalid_parameter_noinfo_noreturn();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int MessageBoxW(HWND__* p0, ushort* p1, ushort* p2, uint p3);
@@ -104,23 +98,18 @@ internal partial class Module1
 	/// Counts UTF-16 units up to the first zero; the terminator is not counted, so a buffer needs
 	/// wcslen + 1 units.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong wcslen(ushort* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* SliceUniString(UniString* p0, UniString* p1, uint p2, uint p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* AppendUniStringChars(UniString* p0, ushort* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* AssignUniStringChars(UniString* p0, ushort* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -129,7 +118,6 @@ internal partial class Module1
 	/// The ExceptionBehaviour argument chooses whether a failed allocation throws or returns null;
 	/// callers that pick the non-throwing form check for null.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* AllocateMemory(ulong p0, MemoryManager.ExceptionBehaviour p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -137,7 +125,6 @@ internal partial class Module1
 	/// Frees only memory from AllocateMemory; passing a pointer from another allocator is not
 	/// valid.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReleaseMemory(void* p0);
@@ -145,7 +132,6 @@ internal partial class Module1
 	/// Paired with __CxxRegisterExceptionObject and __CxxUnregisterExceptionObject: a native
 	/// exception object is registered before a catch body and unregistered after it, in that order.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxQueryExceptionSize();
@@ -153,7 +139,6 @@ internal partial class Module1
 	/// Throws a native C++ exception; it does not return, so code after the call in the same path
 	/// is not reached.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
@@ -161,11 +146,9 @@ internal partial class Module1
 	/// Reports whether the current exception is being rethrown; the result is passed on to
 	/// __CxxUnregisterExceptionObject so the object is not destroyed twice.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxDetectRethrow(void* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
@@ -173,7 +156,6 @@ internal partial class Module1
 	/// Counts bytes up to the first zero byte, not characters; multibyte text may hold fewer
 	/// characters than the count.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong strlen(sbyte* p0);
@@ -181,7 +163,6 @@ internal partial class Module1
 	/// Decides whether a native exception matches a managed catch clause; it runs during the first
 	/// pass, before any unwinding.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -189,15 +170,12 @@ internal partial class Module1
 	/// Deep-copies the message data of a standard exception; each copy is released with
 	/// __std_exception_destroy.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReportErrorMessage(sbyte* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -205,7 +183,6 @@ internal partial class Module1
 	/// The source and destination ranges must not overlap; memmove below handles overlapping
 	/// ranges.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* memcpy(void* p0, void* p1, ulong p2);
@@ -213,11 +190,9 @@ internal partial class Module1
 	/// Handles overlapping source and destination, for example when shifting data within one
 	/// buffer.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* memmove(void* p0, void* p1, ulong p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
@@ -225,7 +200,6 @@ internal partial class Module1
 	/// Each LoadLibraryW that succeeds is balanced by one FreeLibrary; the module unloads when its
 	/// count reaches zero.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int FreeLibrary(HINSTANCE__* p0);
@@ -233,7 +207,6 @@ internal partial class Module1
 	/// Returns null on failure; the handle is checked before it is passed to FindResourceW or
 	/// FreeLibrary.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern HINSTANCE__* LoadLibraryW(ushort* p0);
@@ -246,35 +219,27 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal extern static int ReleaseModule(uint p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double sqrt(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double pow(double p0, double p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double tan(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double fabs(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double asin(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double cos(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double sin(double p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double atan(double p0);
@@ -300,19 +265,15 @@ internal partial class Module1
 	/// <summary>
 	/// Fills p2 bytes with the low byte of p1; a value of 0x0102 writes 0x02 into each byte.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* memset(void* p0, int p1, ulong p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* GetProcessHeap();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void free(void* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int HeapDestroy(void* p0);
@@ -320,25 +281,21 @@ internal partial class Module1
 	/// Memory from HeapAlloc on a given heap is resized with HeapReAlloc and freed with HeapFree on
 	/// that same heap handle.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* HeapAlloc(void* p0, uint p1, ulong p2);
 	/// <summary>
 	/// On failure the original block is left in place and still owned by the caller.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* HeapReAlloc(void* p0, uint p1, void* p2, ulong p3);
 	/// <summary>
 	/// Returns the address of this thread's errno, so each thread sees its own error value.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int* _errno();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _invalid_parameter_noinfo();
@@ -346,15 +303,12 @@ internal partial class Module1
 	/// Works only on a block from the same heap handle; the size can exceed the size first
 	/// requested.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong HeapSize(void* p0, uint p1, void* p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int HeapFree(void* p0, uint p1, void* p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -362,96 +316,73 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern ulong* __local_stdio_printf_options();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong GetLocaleId(Standard.locale.id* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool HasNoConversion(codecvt_base* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyStateBuffer(eu* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ev* ReadStateBytes(ev* p0, sbyte* p1, long p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReleaseStreamBuffer(ex* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long ReadBufferBytes(ey* p0, sbyte* p1, long p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long WriteBufferBytes(ey* p0, sbyte* p1, long p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void FlushBuffer(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern eu* CopyStateBuffer(eu* p0, ey* p1, int p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ex* CloneStreamBuffer(ex* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetStreamMode(ex* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long GetBufferSize(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferBase(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetBufferMode(ey* p0, int p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long GetBufferPosition(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferEnd(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferStart(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferCurrent(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetBufferOffset(ey* p0, int p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferLimit(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferReadPointer(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferWritePointer(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* GetBufferMarker(ey* p0);
@@ -459,15 +390,12 @@ internal partial class Module1
 	/// Converts one slice of multibyte input; the conversion state carried in _Mbstatet is kept
 	/// between calls so a character split across two slices still decodes.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ConvertMultiByteChunk(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ConvertMultiByteRange(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetStreamFlags(ex* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -475,31 +403,24 @@ internal partial class Module1
 	/// Fills the get-area and put-area pointers of a stream buffer in one call; all six
 	/// out-pointers must be valid.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void QueryBufferPointers(ey* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ResetBuffer(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetBufferPointers(ey* p0, sbyte* p1, sbyte* p2, sbyte* p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ey* GetBufferOwner(ey* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ConvertMultiByteStep(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern locale* ImbueStreamLocale(ey* p0, locale* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong GetLocaleFacetIndex(locale.facet** p0, locale* p1);
@@ -507,11 +428,9 @@ internal partial class Module1
 	/// Returns pointers into the stream's internal buffer; they stay valid only while the file
 	/// stays open and unflushed.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int _get_stream_buffer_pointers(_iobuf* p0, sbyte*** p1, sbyte*** p2, int** p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int SeekStreamPosition(_iobuf* p0, long p1, int p2);
@@ -519,48 +438,38 @@ internal partial class Module1
 	/// Returns the number of whole items read, which can be less than requested at end of file or
 	/// on error.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong fread(void* p0, ulong p1, ulong p2, _iobuf* p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int wcscmp(ushort* p0, ushort* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fsetpos(_iobuf* p0, long* p1);
 	/// <summary>
 	/// Pushes one character back onto the stream; only one pushback is guaranteed between reads.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ungetc(int p0, _iobuf* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool UniStringsEqual(UniString* p0, UniString* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* AppendEncodedChars(UniString* p0, sbyte* p1, GSCharCode p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ushort* GetUniStringChars(UniString* p0, uint p1, uint p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* ConvertUniString(UniString* p0, uint p1, uint p2, UniString.OnConversionError p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool UniStringStartsWithChars(UniString* p0, ushort* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* GuidToUniString(Guid* p0, UniString* p1);
@@ -577,31 +486,24 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Element_Get(API_Element* p0, uint p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int setvbuf(_iobuf* p0, sbyte* p1, int p2, ulong p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int memcmp(void* p0, void* p1, ulong p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fgetpos(_iobuf* p0, long* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern HRSRC__* FindResourceW(HINSTANCE__* p0, ushort* p1, ushort* p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* LoadResource(HINSTANCE__* p0, HRSRC__* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern HRSRC__* FindResourceExW(HINSTANCE__* p0, ushort* p1, ushort* p2, ushort p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ushort* wcsstr(ushort* p0, ushort* p1);
@@ -611,18 +513,15 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Automate(API_AutomateID p0, void* p1, void* p2, void* p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __stdio_common_vswprintf(ulong p0, ushort* p1, ulong p2, ushort* p3, __crt_locale_pointers* p4, sbyte* p5);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void* LockResource(void* p0);
 	/// <summary>
 	/// Returns the number of whole items written; a count below p2 means a write error.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong fwrite(void* p0, ulong p1, ulong p2, _iobuf* p3);
@@ -630,11 +529,9 @@ internal partial class Module1
 	/// _lock_file and _unlock_file are taken and released in pairs on the same stream, from the
 	/// same thread.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _lock_file(_iobuf* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _unlock_file(_iobuf* p0);
@@ -645,30 +542,24 @@ internal partial class Module1
 	/// With a zero output size, returns the number of UTF-16 units needed, so callers can size the
 	/// buffer first and convert second.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, ushort* p4, int p5);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fgetc(_iobuf* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int MessageBoxA(HWND__* p0, sbyte* p1, sbyte* p2, uint p3);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern HINSTANCE__* GetModuleInstance(CAtlBaseModule* p0, int p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern _iobuf* OpenStreamFile(ushort* p0, int p1, int p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void RemoveFile(sbyte* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern locale._Locimp* GetLocaleImpl();
@@ -676,30 +567,24 @@ internal partial class Module1
 	/// AcquireLock and ReleaseLock are paired; a lock taken without its release blocks other locale
 	/// and facet access.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern _Lockit* AcquireLock(_Lockit* p0, int p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReleaseLock(_Lockit* p0);
 	/// <summary>
 	/// Closes the stream and flushes its buffer; the _iobuf pointer is not valid after the call.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fclose(_iobuf* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fflush(_iobuf* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern DbRecord* GetSoxNode(DbRecord* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int abs(int p0);
@@ -707,11 +592,9 @@ internal partial class Module1
 	/// The secure form checks the buffer size and reports an error rather than writing past the
 	/// end.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __stdio_common_vswprintf_s(ulong p0, ushort* p1, ulong p2, ushort* p3, __crt_locale_pointers* p4, sbyte* p5);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int WriteStreamChar(int p0, _iobuf* p1);
@@ -721,63 +604,49 @@ internal partial class Module1
 	/// <summary>
 	/// The destination size p1 is checked against the copy length p3, in UTF-16 units.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int CopyWideMemorySafe(ushort* p0, ulong p1, ushort* p2, ulong p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern uint SizeofResource(HINSTANCE__* p0, HRSRC__* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ushort* FindLastWideChar2(ushort* p0, ushort p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void BNFillMemory(void* p0, int p1, byte p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Attribute_Get(API_Attribute* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool IsIosGood(ios_base* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int GetIosFlags(ios_base* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long GetIosPosition(ios_base* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long SetIosPosition(ios_base* p0, long p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern uint GetUniStringLength(UniString* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ey* GetStreamBuffer(ex* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int PutBufferChar(ey* p0, sbyte p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ew* GetStreamState(ew* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ew* GetStreamFacet(ex* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReleaseStreamState(ew* p0);
@@ -787,11 +656,9 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern API_SingleEnumerationVariant* CompareEnumerationVariant(API_SingleEnumerationVariant* p0, API_SingleEnumerationVariant* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte IsStreamEof(ex* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long ReadBufferBlock(ey* p0, sbyte* p1, long p2);
@@ -801,7 +668,6 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Element_GetPropertyValue(API_Guid* p0, API_Guid* p1, API_Property* p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern short GetKeyState(int p0);
@@ -815,41 +681,32 @@ internal partial class Module1
 	/// With a zero output size, returns the number of bytes needed, so the buffer can be sized
 	/// before the real conversion.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int WideCharToMultiByte(uint p0, uint p1, ushort* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double ParseDouble(sbyte* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* AssignUniString(UniString* p0, UniString* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* AssignUniStringAnsi(UniString* p0, sbyte* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniString* ReplaceUniStringRange(UniString* p0, UniString* p1, uint p2, uint p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetUniStringChars(UniString* p0, ushort* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool UniStringStartsWithAnsi(UniString* p0, sbyte* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool UniStringStartsWith(UniString* p0, UniString* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte** BMAllocateHandle(int p0, uint p1, short p2);
@@ -859,7 +716,6 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Property_GetPropertyDefinitions(API_Guid* p0, GeoLine* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern sbyte* BMAllocatePtr(int p0, uint p1, short p2);
@@ -870,11 +726,9 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_DisposeElemMemoHdls(API_ElementMemo* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void BMKillHandle(sbyte*** p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -907,15 +761,12 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Element_GetClassificationItemsDefault(API_ElemTypeID p0, API_ElemVariationID p1, GeoBlock* p2);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern UniChar* AppendUniChar(UniChar* p0, ushort p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern uint FindUniChar(UniString* p0, UniChar* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -926,65 +777,51 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Attribute_GetNum(API_AttrTypeID p0, int* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern Guid* CloneGuid(Guid* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void InitGuid(Guid* p0);
 	/// <summary>
 	/// Join and detach are exclusive: a thread handle is joined or detached exactly once.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int _Thrd_join(_Thrd_t p0, int* p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static int _Thrd_detach(_Thrd_t p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern float sinf(float p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern float atanf(float p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern uint _Thrd_id();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern float cosf(float p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void _Cnd_do_broadcast_at_thread_exit();
 	/// <summary>
 	/// Ends the process at once; no cleanup runs after this call.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void terminate();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double fmod(double p0, double p1);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void SetErrorState(int p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void ClearErrorState(int p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern float tanf(float p0);
@@ -1007,12 +844,10 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal extern static long ACAPI_GetOwnResModule();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool RSGetIndString_ParamAdapter(sbyte* p0, uint p1, UniString* p2, int p3, int p4, long p5, ResStringType p6);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1020,7 +855,6 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Goodies(API_GoodiesID p0, void* p1, void* p2, void* p3, void* p4);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double atan2(double p0, double p1);
@@ -1030,38 +864,30 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Interface(API_InterfaceID p0, void* p1, void* p2, void* p3, void* p4, void* p5);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void GSSysBeep();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int CHTruncate(sbyte* p0, sbyte* p1, int p2, GSCharCode p3);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void** __current_exception_context();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void** __current_exception();
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern void* _getFiberPtrId();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void _cexit();
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void Sleep(uint p0);
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention= CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void abort();

@@ -39,6 +39,14 @@ namespace RevitYjkND
         {
             Module1.Sjxx_SetID((CYjkData_Base*)m_CYjkDataDef_Col, id);
         }
+        public unsafe void SetK(int k)
+        {
+            Module1.SetK_Def(m_CYjkDataDef_Col, k);
+        }
+        public unsafe void Set(int k, int b, int h, int w1, int w2, int w3, int w4, int w5, int m, int s)
+        {
+            Module1.Set_Col(m_CYjkDataDef_Col, k, b, h, w1, w2, w3, w4, w5, m, s);
+        }
 
     }
 }

@@ -26,5 +26,17 @@ namespace RevitYjkND
             int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Wall);
             return num;
         }
+        public unsafe void SetK(int k)
+        {
+            Module1.SetK_Def(m_CYjkDataDef_Wall, k);
+        }
+        public unsafe void SetM(int m)
+        {
+            Module1.CYjkDataDef_Wall_SetM(m_CYjkDataDef_Wall, m);
+        }
+        public unsafe void SetT(int t)
+        {
+            Module1.CYjkDataDef_Wall_SetT(m_CYjkDataDef_Wall, t);
+        }
     }
 }

@@ -3,10 +3,9 @@ using ypGeo;
 namespace RevitYjkND
 {
     /// <summary>
-    /// Wrapper for placed members that link to a layer; it keeps its own pointer, separate from the
-    /// base one.
+    /// Wrapper for placed members that link to a layer.
     /// </summary>
-    public class Hi_CYjkData_App_Base:Hi_CYjkData_Base
+    public class Hi_CYjkData_App_Base:Hi_CYjkData_Def
     {
         private unsafe CYjkData_App_Base* m_CYjkData_App_Base;
         public unsafe CYjkData_App_Base* getValue()
@@ -17,6 +16,10 @@ namespace RevitYjkND
         public unsafe void setValue(CYjkData_App_Base* cdef)
         {
             m_CYjkData_App_Base = cdef;
+        }
+        public unsafe void Setvalue(CYjkData_App_Base* mCYjkData_App_Base)
+        {
+            m_CYjkData_App_Base = mCYjkData_App_Base;
         }
         public unsafe void SetBzc(CYjkData_Bzc* pBzc)
         {

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -18,6 +19,15 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkData_Base* mCYjkData_Base)
         {
             m_CYjkData_Base = mCYjkData_Base;
+        }
+        public unsafe Hi_CYjkData_Base()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Base>());
+        }
+        public Hi_CYjkData_Base(int idNew, int nID) : this()
+        {
+            SetidNew(idNew);
+            SetID(nID);
         }
         /// <summary>
         /// Reads the original ID; the new ID is a separate field read by GetidNew.

@@ -30,6 +30,15 @@ namespace RevitYjkND
         {
             NativeMethods.setHeight(m_CYjkData_Bzc, nHeight);
         }
+        public void SetName(string name)
+        {
+            using (marshal_context context = new marshal_context())
+            {
+                char* wname;
+                context._clean_up_list.AddLast(new UnicodeStringHandle(&wname, name));
+                NativeMethods.setName(m_CYjkData_Bzc, wname);
+            }
+        }
         /// <summary>
         /// getID takes the base pointer, which is why the cast is needed.
         /// </summary>

@@ -69,6 +69,15 @@ namespace RevitYjkND
         {
             NativeMethods.setBzcid_new(m_CYjkData_Zrc, (uint)id);
         }
+        public void SetName(string name)
+        {
+            using (marshal_context context = new marshal_context())
+            {
+                char* wname;
+                context._clean_up_list.AddLast(new UnicodeStringHandle(&wname, name));
+                NativeMethods.setName(m_CYjkData_Zrc, wname);
+            }
+        }
         public void SetLLReduce(int n)
         {
             NativeMethods.setLLReduce(m_CYjkData_Zrc, n);

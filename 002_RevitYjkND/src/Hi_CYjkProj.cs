@@ -26,6 +26,15 @@ namespace RevitYjkND
             NativeMethods.clearAll(m_CYjkProj);
         }
 
+        public void Init()
+        {
+            m_CYjkProj = NativeMethods.newObject<yjkND.CYjkProj>();
+        }
+        public void exportydb(string ydbPath, string name)
+        {
+            NativeMethods.exportydb(m_CYjkProj, ydbPath, name);
+        }
+
         public void exportyjk(string name)
         {
         }

@@ -703,6 +703,13 @@ namespace RevitYjkND
         {
         	Module1.SetCC_Slab(m_CYjkData_Slab, nCC);
         }
+        public void SetGridID(Integer count, Integer[] gridIds)
+        {
+        	fixed (Integer* ids = gridIds)
+        	{
+        		Module1.SetGridID_Slab(m_CYjkData_Slab, count, ids);
+        	}
+        }
         /// <summary>
         /// The hole ID is cast to UInt32, so a negative idHole is passed on as a large unsigned ID.
         /// Returns true only when the native call returns nonzero.
@@ -885,6 +892,14 @@ namespace RevitYjkND
         	}
         	hr = (mbyte!= 0);
         	return hr;
+        }
+        public void SetNode1ID(Integer nID)
+        {
+        	Module1.SetNode1ID_Axis(m_CYjkData_Axis, nID);
+        }
+        public void SetNode2ID(Integer nID)
+        {
+        	Module1.SetNode2ID_Axis(m_CYjkData_Axis, nID);
         }
     }
     /// <summary>
@@ -1173,6 +1188,26 @@ namespace RevitYjkND
         /// </summary>
         public void GetLoadListPtr(Integer[] LoadList)
         {
+        }
+        public void SetNodeID(Integer nID)
+        {
+        	Module1.SetNodeID_Column(m_CYjkData_Column, nID);
+        }
+        public void SetEX(Integer n)
+        {
+        	Module1.SetEX_Column(m_CYjkData_Column, n);
+        }
+        public void SetEY(Integer n)
+        {
+        	Module1.SetEY_Column(m_CYjkData_Column, n);
+        }
+        public void SetEZ(Integer n)
+        {
+        	Module1.SetEZ_Column(m_CYjkData_Column, n);
+        }
+        public void SetAG(Double d)
+        {
+        	Module1.SetAG_Column(m_CYjkData_Column, d);
         }
     }
 }

@@ -192,4 +192,16 @@ namespace Transferdata
             return pt;
         }
     }
+
+    /// <summary>
+    /// The kinds of construct that WriteDate turns into members; Unknow is skipped.
+    /// </summary>
+    public enum enumConstructType
+    {
+        IfcBeam,
+        IfcColumn,
+        IfcWall,
+        IfcSlab,
+        Unknow
+    }
 }

@@ -126,4 +126,19 @@ namespace Transferdata
                 return false;
         }
     }
+
+    public class Point2D
+    {
+        double x = 0;
+        double y = 0;
+
+        public Point2D(double mx, double my)
+        {
+            x = mx;
+            y = my;
+        }
+
+        public double X { get => x;}
+        public double Y { get => y;}
+    }
 }
