@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -12,6 +13,10 @@ namespace RevitYjkND
         public unsafe void SetValue(CProperty* mCProperty)
         {
             m_CProperty = mCProperty;
+        }
+        public unsafe Hi_CProperty()
+        {
+            SetValue(NativeMethods.newObject<CProperty>());
         }
 
         //读取这一块数据的值

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Beam* mCYjkDataDef_Beam)
         {
             m_CYjkDataDef_Beam = mCYjkDataDef_Beam;
+            base.Setvalue((CYjkDataDef_Col*)mCYjkDataDef_Beam);
+        }
+        public unsafe Hi_CYjkDataDef_Beam()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Beam>());
         }
         /// <summary>
         /// This hides the column GetID; it reads from the beam pointer, not the column pointer.

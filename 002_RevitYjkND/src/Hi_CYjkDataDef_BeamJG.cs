@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_BeamJG* mCYjkDataDef_BeamJG)
         {
             m_CYjkDataDef_BeamJG = mCYjkDataDef_BeamJG;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_BeamJG);
+        }
+        public unsafe Hi_CYjkDataDef_BeamJG()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_BeamJG>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Brace* mCYjkDataDef_Brace)
         {
             m_CYjkDataDef_Brace = mCYjkDataDef_Brace;
+            base.Setvalue((CYjkDataDef_Col*)mCYjkDataDef_Brace);
+        }
+        public unsafe Hi_CYjkDataDef_Brace()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Brace>());
         }
         /// <summary>
         /// This hides the column GetID; it reads from the brace pointer, not the column pointer.

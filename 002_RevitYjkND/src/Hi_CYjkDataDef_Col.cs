@@ -1,3 +1,4 @@
+using msclr.interop;
 using System;
 
 using yjkND;
@@ -19,6 +20,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Col* mCYjkDataDef_Col)
         {
             m_CYjkDataDef_Col = mCYjkDataDef_Col;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Col);
+        }
+        public unsafe Hi_CYjkDataDef_Col()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Col>());
         }
         /// <summary>
         /// This hides the base GetID and reads through the column pointer, so the result follows

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_ColCap* mCYjkDataDef_ColCap)
         {
             m_CYjkDataDef_ColCap = mCYjkDataDef_ColCap;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_ColCap);
+        }
+        public unsafe Hi_CYjkDataDef_ColCap()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_ColCap>());
         }
         /// <summary>
         /// This hides the base GetID, so the result follows the static type of the reference.

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_ColumnJG* mCYjkDataDef_ColumnJG)
         {
             m_CYjkDataDef_ColumnJG = mCYjkDataDef_ColumnJG;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_ColumnJG);
+        }
+        public unsafe Hi_CYjkDataDef_ColumnJG()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_ColumnJG>());
         }
     }
 }

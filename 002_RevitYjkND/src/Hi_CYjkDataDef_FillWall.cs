@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -17,6 +18,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_FillWall* mCYjkDataDef_FillWall)
         {
             m_CYjkDataDef_FillWall = mCYjkDataDef_FillWall;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_FillWall);
+        }
+        public unsafe Hi_CYjkDataDef_FillWall()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_FillWall>());
         }
         /// <summary>
         /// Setters take no range checks, so any int, including zero or a negative, reaches the

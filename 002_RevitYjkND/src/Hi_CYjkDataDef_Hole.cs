@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Hole* mCYjkDataDef_Hole)
         {
             m_CYjkDataDef_Hole = mCYjkDataDef_Hole;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Hole);
+        }
+        public unsafe Hi_CYjkDataDef_Hole()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Hole>());
         }
         /// <summary>
         /// This hides the base GetID, so the result follows the static type of the reference.

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_HollowSlab* mCYjkDataDef_HollowSlab)
         {
             m_CYjkDataDef_HollowSlab = mCYjkDataDef_HollowSlab;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_HollowSlab);
+        }
+        public unsafe Hi_CYjkDataDef_HollowSlab()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_HollowSlab>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Load* mCYjkDataDef_Load)
         {
             m_CYjkDataDef_Load = mCYjkDataDef_Load;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Load);
+        }
+        public unsafe Hi_CYjkDataDef_Load()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Load>());
         }
         public unsafe bool MirrorDef(double dSumL, bool bChangeGrid)
         {

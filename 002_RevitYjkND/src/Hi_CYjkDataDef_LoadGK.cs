@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_LoadGK* mCYjkDataDef_LoadGK)
         {
             m_CYjkDataDef_LoadGK = mCYjkDataDef_LoadGK;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_LoadGK);
+        }
+        public unsafe Hi_CYjkDataDef_LoadGK()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_LoadGK>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -17,6 +18,16 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Plao* mCYjkDataDef_Plao)
         {
             m_CYjkDataDef_Plao = mCYjkDataDef_Plao;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Plao);
+
+        }
+
+        public unsafe Hi_CYjkDataDef_Plao()
+
+        {
+
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Plao>());
+
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -17,6 +18,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_Stair* mCYjkDataDef_Stair)
         {
             m_CYjkDataDef_Stair = mCYjkDataDef_Stair;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Stair);
+        }
+        public unsafe Hi_CYjkDataDef_Stair()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Stair>());
         }
         public unsafe int GetID()
         {

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_SteelStair* mCYjkDataDef_SteelStair)
         {
             m_CYjkDataDef_SteelStair = mCYjkDataDef_SteelStair;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_SteelStair);
+        }
+        public unsafe Hi_CYjkDataDef_SteelStair()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_SteelStair>());
         }
     }
 }

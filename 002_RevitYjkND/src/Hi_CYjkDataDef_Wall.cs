@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -17,6 +18,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Wall* mCYjkDataDef_Wall)
         {
             m_CYjkDataDef_Wall = mCYjkDataDef_Wall;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Wall);
+        }
+        public unsafe Hi_CYjkDataDef_Wall()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Wall>());
         }
         /// <summary>
         /// This hides the base GetID, so the result follows the static type of the reference.

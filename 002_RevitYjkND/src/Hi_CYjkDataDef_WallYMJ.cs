@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,6 +17,11 @@ namespace RevitYjkND
         public unsafe void Setvalue( CYjkDataDef_WallYMJ* mCYjkDataDef_WallYMJ)
         {
             m_CYjkDataDef_WallYMJ = mCYjkDataDef_WallYMJ;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_WallYMJ);
+        }
+        public unsafe Hi_CYjkDataDef_WallYMJ()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_WallYMJ>());
         }
     }
 }

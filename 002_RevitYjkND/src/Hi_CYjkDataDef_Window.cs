@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -18,6 +19,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_Window* mCYjkDataDef_Window)
         {
             m_CYjkDataDef_Window = mCYjkDataDef_Window;
+            base.setValue((CYjkData_Def*)mCYjkDataDef_Window);
+        }
+        public unsafe Hi_CYjkDataDef_Window()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Window>());
         }
         /// <summary>
         /// This hides the base GetID, so the result follows the static type of the reference.

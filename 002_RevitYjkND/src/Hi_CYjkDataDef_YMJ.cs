@@ -1,9 +1,11 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
 {
     /// <summary>
-    /// Keeps its own pointer; the inherited GetID still reads the hole pointer.
+    /// Keeps its own pointer; the inherited GetID reads the hole pointer, which Setvalue sets to the
+    /// same object.
     /// </summary>
     public class Hi_CYjkDataDef_YMJ : Hi_CYjkDataDef_Hole
     {
@@ -16,6 +18,11 @@ namespace RevitYjkND
         public unsafe void Setvalue(CYjkDataDef_YMJ* mCYjkDataDef_YMJ)
         {
             m_CYjkDataDef_YMJ = mCYjkDataDef_YMJ;
+            base.Setvalue((CYjkDataDef_Hole*)mCYjkDataDef_YMJ);
+        }
+        public unsafe Hi_CYjkDataDef_YMJ()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_YMJ>());
         }
     }
 }

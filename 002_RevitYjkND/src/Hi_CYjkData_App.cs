@@ -1,14 +1,24 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
 {
     /// <summary>
-    /// m_CYjkData_App has no setter in this class, so every method here passes its current value to
-    /// native code, which stays null unless set elsewhere.
+    /// Every method here passes m_CYjkData_App to native code; Setvalue also hands it to the level
+    /// beneath, so all levels of one wrapper see one native object.
     /// </summary>
     public class Hi_CYjkData_App : Hi_CYjkData_App_Base
     {
         private unsafe CYjkData_App* m_CYjkData_App;
+        public unsafe void Setvalue(CYjkData_App* mCYjkData_App)
+        {
+            m_CYjkData_App = mCYjkData_App;
+            base.Setvalue((CYjkData_App_Base*)mCYjkData_App);
+        }
+        public unsafe Hi_CYjkData_App()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_App>());
+        }
         public unsafe int GetDefID()
         {
             int num = Module1.Sjxx_GetDefID(m_CYjkData_App);
@@ -31,7 +41,7 @@ namespace RevitYjkND
         public unsafe void SetDefPtr(Hi_CYjkData_Def pDef)
         {
             // This calls getValue on the Def wrapper, so a subclass wrapper hands over its
-            // Def-level pointer and not its own subclass pointer.
+            // Def-level pointer, which its setter set to the same object as its own.
             CYjkData_Def* ptr = pDef.getValue();
             Module1.Hi_CYjkData_App_DefArray(m_CYjkData_App, (CYjkData_Def*)ptr);
         }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -16,10 +17,15 @@ namespace RevitYjkND
         public unsafe void setValue(CYjkData_App_Base* cdef)
         {
             m_CYjkData_App_Base = cdef;
+            base.setValue((CYjkData_Def*)cdef);
         }
         public unsafe void Setvalue(CYjkData_App_Base* mCYjkData_App_Base)
         {
-            m_CYjkData_App_Base = mCYjkData_App_Base;
+            setValue(mCYjkData_App_Base);
+        }
+        public unsafe Hi_CYjkData_App_Base()
+        {
+            setValue(NativeMethods.newObject<CYjkData_App_Base>());
         }
         public unsafe void SetBzc(CYjkData_Bzc* pBzc)
         {

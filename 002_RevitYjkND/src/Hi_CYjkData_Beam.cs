@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -9,10 +10,14 @@ namespace RevitYjkND
     {
         private unsafe CYjkData_Beam* m_CYjkData_Beam;
         /// <summary>
-        /// Returns the pointer as stored; it stays null until Setvalue is called.
+        /// Returns the pointer as stored.
         /// </summary>
         public unsafe CYjkData_Beam* getValue() { return this.m_CYjkData_Beam; }
-        public unsafe void Setvalue(CYjkData_Beam* mCYjkData_Beam) { this.m_CYjkData_Beam = mCYjkData_Beam; }
+        public unsafe void Setvalue(CYjkData_Beam* mCYjkData_Beam) { this.m_CYjkData_Beam = mCYjkData_Beam; base.Setvalue((CYjkData_App*)mCYjkData_Beam); }
+        public unsafe Hi_CYjkData_Beam()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Beam>());
+        }
 
         /// <summary>
         /// Writes the definition id through the shared application-record entry point, which the

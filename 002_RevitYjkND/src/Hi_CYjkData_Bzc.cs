@@ -18,6 +18,11 @@ namespace RevitYjkND
         public unsafe void SetValue(yjkND.CYjkData_Bzc* mCYjkData_Bzc)
         {
             m_CYjkData_Bzc = mCYjkData_Bzc;
+            base.setValue((yjkND.CYjkData_Def*)mCYjkData_Bzc);
+        }
+        public Hi_CYjkData_Bzc()
+        {
+            SetValue(NativeMethods.newObject<yjkND.CYjkData_Bzc>());
         }
         public unsafe yjkND.CYjkData_Bzc* getValue()
         {
@@ -58,7 +63,7 @@ namespace RevitYjkND
             hi_CYjkData_Base = new Hi_CYjkData_Base();
             yjkND.CYjkData_Base* entity;
             // This calls Hi_CYjkData_App_Base.getValue, so a derived wrapper passed here supplies
-            // its base-class pointer, not the one its own Setvalue set.
+            // its base-class pointer, which its own Setvalue set to the same object.
             yjkND.CYjkData_App_Base* pSource = pGlobal.getValue();
             entity = NativeMethods.addEntity(m_CYjkData_Bzc, pSource, 1);
             hi_CYjkData_Base.Setvalue(entity);

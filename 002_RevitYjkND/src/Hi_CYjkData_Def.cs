@@ -1,10 +1,11 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
 {
     /// <summary>
-    /// This setValue stores a second pointer that is separate from the base pointer, so the base ID
-    /// methods still use the base pointer.
+    /// This setValue also hands the pointer to the base setter, so the base ID methods use the same
+    /// object.
     /// </summary>
     public class Hi_CYjkData_Def:Hi_CYjkData_Base
     {
@@ -22,6 +23,11 @@ namespace RevitYjkND
         public unsafe void setValue(CYjkData_Def* cdef)
         {
             m_CYjkData_Def = cdef;
+            Setvalue((CYjkData_Base*)cdef);
+        }
+        public unsafe Hi_CYjkData_Def()
+        {
+            setValue(NativeMethods.newObject<CYjkData_Def>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -9,7 +10,11 @@ namespace RevitYjkND
     {
         private unsafe CYjkData_FBeam* m_CYjkData_FBeam;
         public unsafe CYjkData_FBeam* getValue() { return this.m_CYjkData_FBeam; }
-        public unsafe void Setvalue(CYjkData_FBeam* mCYjkData_FBeam) { this.m_CYjkData_FBeam = mCYjkData_FBeam; }
+        public unsafe void Setvalue(CYjkData_FBeam* mCYjkData_FBeam) { this.m_CYjkData_FBeam = mCYjkData_FBeam; base.Setvalue((CYjkData_App*)mCYjkData_FBeam); }
+        public unsafe Hi_CYjkData_FBeam()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_FBeam>());
+        }
         
         /// <summary>
         /// The unsigned native id is cast to int, so values above int.MaxValue read back negative.

@@ -1,17 +1,22 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
     
     /// <summary>
-    /// Keeps its own FillerWall pointer. Wall methods inherited from the base use the base field,
-    /// which Setvalue here does not set.
+    /// Keeps its own FillerWall pointer; Setvalue also hands it to the Wall level, so inherited Wall
+    /// methods use the same object.
     /// </summary>
     public class Hi_CYjkData_FillerWall : Hi_CYjkData_Wall
     {
         private unsafe CYjkData_FillerWall* m_CYjkData_FillerWall;
 
         public unsafe CYjkData_FillerWall* getValue() { return this.m_CYjkData_FillerWall; }
-        public unsafe void Setvalue(CYjkData_FillerWall* mCYjkData_FillerWall) { this.m_CYjkData_FillerWall = mCYjkData_FillerWall; }
+        public unsafe void Setvalue(CYjkData_FillerWall* mCYjkData_FillerWall) { this.m_CYjkData_FillerWall = mCYjkData_FillerWall; base.Setvalue((CYjkData_Wall*)mCYjkData_FillerWall); }
+        public unsafe Hi_CYjkData_FillerWall()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_FillerWall>());
+        }
         /// <summary>
         /// This and GetID redeclare the base members against this class's pointer; calls through a
         /// Hi_CYjkData_Wall reference reach the base versions.

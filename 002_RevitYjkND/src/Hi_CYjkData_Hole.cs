@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -19,7 +20,11 @@ namespace RevitYjkND
         }
         
         public unsafe CYjkData_Hole* getValue() { return this.m_CYjkData_Hole; }
-        public unsafe void Setvalue(CYjkData_Hole* mCYjkData_Hole) { this.m_CYjkData_Hole = mCYjkData_Hole; }
+        public unsafe void Setvalue(CYjkData_Hole* mCYjkData_Hole) { this.m_CYjkData_Hole = mCYjkData_Hole; base.Setvalue((CYjkData_App*)mCYjkData_Hole); }
+        public unsafe Hi_CYjkData_Hole()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Hole>());
+        }
         
         public unsafe void SetdefID(int defid)
         {

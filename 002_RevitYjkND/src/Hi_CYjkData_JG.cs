@@ -15,6 +15,11 @@ namespace RevitYjkND
         public void Setvalue(yjkND.CYjkData_JG* mCYjkData_JG)
         {
             m_CYjkData_JG = mCYjkData_JG;
+            base.Setvalue((yjkND.CYjkData_Base*)mCYjkData_JG);
+        }
+        public Hi_CYjkData_JG()
+        {
+            Setvalue(NativeMethods.newObject<yjkND.CYjkData_JG>());
         }
     }
 }

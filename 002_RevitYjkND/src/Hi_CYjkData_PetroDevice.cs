@@ -1,17 +1,22 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
     
     /// <summary>
-    /// Holds its own PetroDevice pointer alongside the base Hole pointer, and only this class's
-    /// Setvalue sets it.
+    /// Holds its own PetroDevice pointer; Setvalue also hands it to the Hole level, so both point at
+    /// one object.
     /// </summary>
     public class Hi_CYjkData_PetroDevice : Hi_CYjkData_Hole
     {
         private unsafe CYjkData_PetroDevice* m_CYjkData_PetroDevice;
         
         public unsafe CYjkData_PetroDevice* getValue() { return this.m_CYjkData_PetroDevice; }
-        public unsafe void Setvalue(CYjkData_PetroDevice* mCYjkData_PetroDevice) { this.m_CYjkData_PetroDevice = mCYjkData_PetroDevice; }
+        public unsafe void Setvalue(CYjkData_PetroDevice* mCYjkData_PetroDevice) { this.m_CYjkData_PetroDevice = mCYjkData_PetroDevice; base.Setvalue((CYjkData_Hole*)mCYjkData_PetroDevice); }
+        public unsafe Hi_CYjkData_PetroDevice()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_PetroDevice>());
+        }
         
         /// <summary>
         /// This hides the Hole version and reads through this class's pointer, so the result

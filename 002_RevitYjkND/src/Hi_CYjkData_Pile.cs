@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -9,7 +10,11 @@ namespace RevitYjkND
     {
         private unsafe CYjkData_Pile* m_CYjkData_Pile;
         public unsafe CYjkData_Pile* getValue() { return this.m_CYjkData_Pile; }
-        public unsafe void Setvalue(CYjkData_Pile* mCYjkData_Pile) { this.m_CYjkData_Pile = mCYjkData_Pile; }
+        public unsafe void Setvalue(CYjkData_Pile* mCYjkData_Pile) { this.m_CYjkData_Pile = mCYjkData_Pile; base.Setvalue((CYjkData_App*)mCYjkData_Pile); }
+        public unsafe Hi_CYjkData_Pile()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Pile>());
+        }
         
         public unsafe double GetRadian()
         {

@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -10,7 +11,11 @@ namespace RevitYjkND
         private unsafe CYjkData_Plao* m_CYjkData_Plao;
 
         public unsafe yjkND.CYjkData_Plao* getValue() { return this.m_CYjkData_Plao; }
-        public unsafe void Setvalue(CYjkData_Plao* mCYjkData_Plao) { this.m_CYjkData_Plao = mCYjkData_Plao; }
+        public unsafe void Setvalue(CYjkData_Plao* mCYjkData_Plao) { this.m_CYjkData_Plao = mCYjkData_Plao; base.Setvalue((CYjkData_App*)mCYjkData_Plao); }
+        public unsafe Hi_CYjkData_Plao()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Plao>());
+        }
 
         public unsafe int GetGridID()
         {

@@ -10,7 +10,7 @@ namespace RevitYjkND
     public unsafe class Hi_CYjkData_Raft : Hi_CYjkData_App_Base
     {
         /// <summary>
-        /// This is separate from the base class's pointer, and only this class's Setvalue fills it.
+        /// Setvalue fills it and hands the same object to the base class's setter.
         /// </summary>
         unsafe yjkND.CYjkData_Raft* m_CYjkData_Raft;
         /// <summary>
@@ -27,6 +27,11 @@ namespace RevitYjkND
         public void Setvalue(yjkND.CYjkData_Raft* mCYjkData_Raft)
         {
             m_CYjkData_Raft = mCYjkData_Raft;
+            base.setValue((yjkND.CYjkData_App_Base*)mCYjkData_Raft);
+        }
+        public Hi_CYjkData_Raft()
+        {
+            Setvalue(NativeMethods.newObject<yjkND.CYjkData_Raft>());
         }
 
         /// <summary>

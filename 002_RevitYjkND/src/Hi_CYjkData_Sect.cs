@@ -7,7 +7,10 @@ namespace RevitYjkND
     {
         unsafe geoFormColSect.struColumnSect* m_struColumnSect;
 
-        public Hi_CYjkData_Sect() { }
+        public Hi_CYjkData_Sect()
+        {
+            m_struColumnSect = NativeMethods.newObject<geoFormColSect.struColumnSect>();
+        }
         /// <summary>
         /// Reads the shape field straight from the native struct on every call.
         /// </summary>

@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -10,7 +11,11 @@ namespace RevitYjkND
         private unsafe CYjkData_Stair* m_CYjkData_Stair;
 
         public unsafe CYjkData_Stair* getValue() { return this.m_CYjkData_Stair; }
-        public unsafe void Setvalue(CYjkData_Stair* mCYjkData_Stair) { this.m_CYjkData_Stair = mCYjkData_Stair; }
+        public unsafe void Setvalue(CYjkData_Stair* mCYjkData_Stair) { this.m_CYjkData_Stair = mCYjkData_Stair; base.Setvalue((CYjkData_App*)mCYjkData_Stair); }
+        public unsafe Hi_CYjkData_Stair()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Stair>());
+        }
         
         public unsafe int GetSlabID()
         {

@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -9,7 +10,11 @@ namespace RevitYjkND
     {
         private unsafe CYjkData_SteelStair* m_CYjkData_SteelStair;
         public unsafe CYjkData_SteelStair* getValue() { return this.m_CYjkData_SteelStair; }
-        public unsafe void Setvalue(CYjkData_SteelStair* mCYjkData_SteelStair) { this.m_CYjkData_SteelStair = mCYjkData_SteelStair; }
+        public unsafe void Setvalue(CYjkData_SteelStair* mCYjkData_SteelStair) { this.m_CYjkData_SteelStair = mCYjkData_SteelStair; base.Setvalue((CYjkData_App*)mCYjkData_SteelStair); }
+        public unsafe Hi_CYjkData_SteelStair()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_SteelStair>());
+        }
     }
     
 }

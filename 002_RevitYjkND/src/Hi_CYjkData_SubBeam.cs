@@ -1,9 +1,10 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
     /// <summary>
-    /// Keeps its own typed pointer alongside the one in Hi_CYjkData_Beam. Inherited beam methods
-    /// use the base field, which this class's Setvalue does not set.
+    /// Keeps its own typed pointer; Setvalue also hands it to Hi_CYjkData_Beam, so inherited beam
+    /// methods use the same object.
     /// </summary>
     public class Hi_CYjkData_SubBeam : Hi_CYjkData_Beam
     {
@@ -14,7 +15,11 @@ namespace RevitYjkND
         /// the static type of the reference.
         /// </summary>
         public unsafe CYjkData_SubBeam* getValue() { return this.m_CYjkData_SubBeam; }
-        public unsafe void Setvalue(CYjkData_SubBeam* mCYjkData_SubBeam) { this.m_CYjkData_SubBeam = mCYjkData_SubBeam; }
+        public unsafe void Setvalue(CYjkData_SubBeam* mCYjkData_SubBeam) { this.m_CYjkData_SubBeam = mCYjkData_SubBeam; base.Setvalue((CYjkData_Beam*)mCYjkData_SubBeam); }
+        public unsafe Hi_CYjkData_SubBeam()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_SubBeam>());
+        }
 
         /// <summary>
         /// The unsigned native id is cast to int, so values above int.MaxValue read back negative.

@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -9,7 +10,11 @@ namespace RevitYjkND
         private unsafe CYjkData_Wall* m_CYjkData_Wall;
 
         public unsafe CYjkData_Wall* getValue() { return this.m_CYjkData_Wall; }
-        public unsafe void Setvalue(CYjkData_Wall* mCYjkData_Wall) { this.m_CYjkData_Wall = mCYjkData_Wall; }
+        public unsafe void Setvalue(CYjkData_Wall* mCYjkData_Wall) { this.m_CYjkData_Wall = mCYjkData_Wall; base.Setvalue((CYjkData_App*)mCYjkData_Wall); }
+        public unsafe Hi_CYjkData_Wall()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Wall>());
+        }
 
         /// <summary>
         /// Goes through the shared application-record entry point via the CYjkData_App cast.

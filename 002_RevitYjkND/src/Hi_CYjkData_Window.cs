@@ -1,3 +1,4 @@
+using msclr.interop;
 namespace RevitYjkND
 {
     using yjkND;
@@ -10,7 +11,11 @@ namespace RevitYjkND
         private unsafe CYjkData_Window* m_CYjkData_Window;
 
         public unsafe CYjkData_Window* getValue() { return this.m_CYjkData_Window; }
-        public unsafe void Setvalue(CYjkData_Window* mCYjkData_Window) { this.m_CYjkData_Window = mCYjkData_Window; }
+        public unsafe void Setvalue(CYjkData_Window* mCYjkData_Window) { this.m_CYjkData_Window = mCYjkData_Window; base.Setvalue((CYjkData_App*)mCYjkData_Window); }
+        public unsafe Hi_CYjkData_Window()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Window>());
+        }
         public unsafe void SetdefID(int defid)
         {
             Module1.cjb((CYjkData_App*)this.m_CYjkData_Window, defid);

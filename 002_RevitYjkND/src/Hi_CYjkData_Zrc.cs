@@ -12,6 +12,11 @@ namespace RevitYjkND
         public void Setvalue(yjkND.CYjkData_Zrc* mCYjkData_Zrc)
         {
             m_CYjkData_Zrc = mCYjkData_Zrc;
+            base.setValue((yjkND.CYjkData_Def*)mCYjkData_Zrc);
+        }
+        public Hi_CYjkData_Zrc()
+        {
+            Setvalue(NativeMethods.newObject<yjkND.CYjkData_Zrc>());
         }
         /// <summary>
         /// getID takes the base pointer, which is why the cast is needed.

@@ -37,6 +37,7 @@ namespace RevitYjkND
 
         public void exportyjk(string name)
         {
+            exportydb(name + ".ydb", name);
         }
         /// <summary>
         /// Every project-level add passes COMPARE_N_Y and 1 unchanged. A null pGlobal throws

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -18,6 +19,10 @@ namespace RevitYjkND
         public unsafe void Setvalue(ypPoint3D* mypPoint3D)
         {
             m_ypPoint3D = mypPoint3D;
+        }
+        public unsafe Hi_stuPT()
+        {
+            Setvalue(NativeMethods.newObject<ypPoint3D>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using yjkND;
 using ypGeo;
 namespace RevitYjkND
@@ -18,6 +19,10 @@ namespace RevitYjkND
         public unsafe void Setvalue(ypVector3D* mypVector3D)
         {
             m_ypVector3D = mypVector3D;
+        }
+        public unsafe Hi_stuVector()
+        {
+            Setvalue(NativeMethods.newObject<ypVector3D>());
         }
     }
 }

@@ -1,3 +1,4 @@
+using msclr.interop;
 using System;
 using Integer = System.Int32;
 using Byte = System.Int32;   
@@ -9,8 +10,7 @@ namespace RevitYjkND
 {
     /// <summary>
     /// Holds a raw pointer to a native precast-slab definition. It does not own the object and
-    /// never frees it, so the native model must outlive this wrapper. The pointer stays null until
-    /// Setvalue is called.
+    /// never frees it, so the native model must outlive this wrapper.
     /// </summary>
     public unsafe class Hi_CYjkDataDef_PrecastSlab : Hi_CYjkData_Def
     {
@@ -26,6 +26,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkDataDef_PrecastSlab* mCYjkDataDef_PrecastSlab)
         {
            	m_CYjkDataDef_PrecastSlab = mCYjkDataDef_PrecastSlab;
+           	base.setValue((CYjkData_Def*)mCYjkDataDef_PrecastSlab);
+        }
+        public Hi_CYjkDataDef_PrecastSlab()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_PrecastSlab>());
         }
     }
     /// <summary>
@@ -37,6 +42,8 @@ namespace RevitYjkND
         private CYjkDataDef_ProfilingSteelSlab* m_CYjkDataDef_ProfilingSteelSlab;
         public Hi_CYjkDataDef_ProfilingSteelSlab()
         {
+            m_CYjkDataDef_ProfilingSteelSlab = NativeMethods.newObject<CYjkDataDef_ProfilingSteelSlab>();
+            base.setValue((CYjkData_Def*)m_CYjkDataDef_ProfilingSteelSlab);
         }
     }
     /// <summary>
@@ -53,6 +60,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkDataDef_BeamY* mCYjkDataDef_BeamY)
         {
            	m_CYjkDataDef_BeamY = mCYjkDataDef_BeamY;
+           	base.setValue((CYjkData_Def*)mCYjkDataDef_BeamY);
+        }
+        public Hi_CYjkDataDef_BeamY()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_BeamY>());
         }
         public int GetID()
         {
@@ -84,6 +96,10 @@ namespace RevitYjkND
         {
            	m_CYjkDataDef_SlabY = mCYjkDataDef_SlabY;
         }
+        public Hi_CYjkDataDef_SlabY()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_SlabY>());
+        }
     }
     /// <summary>
     /// Dimensions and the value set by SetK are read and written in the native object directly.
@@ -99,6 +115,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkDataDef_FBeam* mCYjkDataDef_FBeam)
         {
            	m_CYjkDataDef_FBeam = mCYjkDataDef_FBeam;
+           	base.setValue((CYjkData_Def*)mCYjkDataDef_FBeam);
+        }
+        public Hi_CYjkDataDef_FBeam()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_FBeam>());
         }
         public int GetB()
         {
@@ -173,6 +194,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkDataDef_ZD* mCYjkDataDef_ZD)
         {
            	m_CYjkDataDef_ZD = mCYjkDataDef_ZD;
+           	base.setValue((CYjkData_Def*)mCYjkDataDef_ZD);
+        }
+        public Hi_CYjkDataDef_ZD()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_ZD>());
         }
     } 
     public unsafe class Hi_CYjkDataDef_Pile : Hi_CYjkData_Def
@@ -185,6 +211,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkDataDef_Pile* mCYjkDataDef_Pile)
         {
            	m_CYjkDataDef_Pile = mCYjkDataDef_Pile;
+           	base.setValue((CYjkData_Def*)mCYjkDataDef_Pile);
+        }
+        public Hi_CYjkDataDef_Pile()
+        {
+            Setvalue(NativeMethods.newObject<CYjkDataDef_Pile>());
         }
         /// <summary>
         /// Any nonzero native result counts as true, not only 1. The intermediate byte keeps the
@@ -213,6 +244,11 @@ namespace RevitYjkND
     public unsafe class Hi_CYjkData_Load : Hi_CYjkData_App
     {
         private CYjkData_Load* m_CYjkData_Load;
+        public Hi_CYjkData_Load()
+        {
+            m_CYjkData_Load = NativeMethods.newObject<CYjkData_Load>();
+            base.Setvalue((CYjkData_App*)m_CYjkData_Load);
+        }
         /// <summary>
         /// A new wrapper is built on every call, so two calls give distinct objects around the same
         /// native pointer; compare pointers via getValue, not references. If the native call
@@ -321,6 +357,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Crane* mCYjkData_Crane)
         {
         	m_CYjkData_Crane = mCYjkData_Crane;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Crane);
+        }
+        public Hi_CYjkData_Crane()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Crane>());
         }
         /// <summary>
         /// This cast and those in the other New getters below wrap values above int.MaxValue to
@@ -557,6 +598,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Slab* mCYjkData_Slab)
         {
         	m_CYjkData_Slab = mCYjkData_Slab;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Slab);
+        }
+        public Hi_CYjkData_Slab()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Slab>());
         }
         public int GetId()
         {
@@ -751,8 +797,8 @@ namespace RevitYjkND
         }
     }
     /// <summary>
-    /// Keeps its own MidSlab pointer, separate from the base Slab pointer. This Setvalue does not
-    /// set the base pointer, so inherited Slab methods use whatever was given to the base Setvalue.
+    /// Keeps its own MidSlab pointer; Setvalue also hands it to the Slab level, so inherited Slab
+    /// methods use the same object.
     /// </summary>
     public unsafe class Hi_CYjkData_MidSlab : Hi_CYjkData_Slab
     {
@@ -768,6 +814,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_MidSlab* mCYjkData_MidSlab)
         {
         	m_CYjkData_MidSlab = mCYjkData_MidSlab;
+        	base.Setvalue((CYjkData_Slab*)mCYjkData_MidSlab);
+        }
+        public Hi_CYjkData_MidSlab()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_MidSlab>());
         }
     } 
     /// <summary>
@@ -784,6 +835,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Node* mCYjkData_Node)
         {
         	m_CYjkData_Node = mCYjkData_Node;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Node);
+        }
+        public Hi_CYjkData_Node()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Node>());
         }
         /// <summary>
         /// Returns the raw native support code as an int rather than a bool, so callers must not
@@ -835,6 +891,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Axis* mCYjkData_Axis)
         {
         	m_CYjkData_Axis = mCYjkData_Axis;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Axis);
+        }
+        public Hi_CYjkData_Axis()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Axis>());
         }
         public int GetID()
         {
@@ -917,6 +978,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Grid* mCYjkData_Grid)
         {
         	m_CYjkData_Grid = mCYjkData_Grid;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Grid);
+        }
+        public Hi_CYjkData_Grid()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Grid>());
         }
         public int GetID()
         {
@@ -1042,6 +1108,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Skin* mCYjkData_Skin)
         {
         	m_CYjkData_Skin = mCYjkData_Skin;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_Skin);
+        }
+        public Hi_CYjkData_Skin()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Skin>());
         }
         public void GetLoadListPtr(Integer[] listptr)
         {
@@ -1057,6 +1128,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_YZGJ* mCYjkData_YZGJ)
         {
         	m_CYjkData_YZGJ = mCYjkData_YZGJ;
+        	base.setValue((CYjkData_App_Base*)mCYjkData_YZGJ);
+        }
+        public Hi_CYjkData_YZGJ()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_YZGJ>());
         }
         public int GetGJKind()
         {
@@ -1109,6 +1185,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Brace* mCYjkData_Brace)
         {
         	m_CYjkData_Brace = mCYjkData_Brace;
+        	base.Setvalue((CYjkData_App*)mCYjkData_Brace);
+        }
+        public Hi_CYjkData_Brace()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Brace>());
         }
         public void SetdefID(Integer defid)
         {
@@ -1154,6 +1235,11 @@ namespace RevitYjkND
         public void Setvalue(CYjkData_Column* mCYjkData_Column)
         {
         	m_CYjkData_Column = mCYjkData_Column;
+        	base.Setvalue((CYjkData_App*)mCYjkData_Column);
+        }
+        public Hi_CYjkData_Column()
+        {
+            Setvalue(NativeMethods.newObject<CYjkData_Column>());
         }
         public void SetdefID(Integer defid)
         {

@@ -143,32 +143,38 @@ namespace msclr.interop
         static void line(StringBuilder text, IntPtr e, int floor)
         {
             text.Append(types[e].Name).Append(' ').Append(((CYjkData_Base*)e)->ID).Append(' ').Append(floor);
-            fields(text, Marshal.PtrToStructure(e, types[e]));
+            fields(text, (byte*)e, types[e]);
             text.Append('\n');
         }
 
-        static void fields(StringBuilder text, object value)
+        static void fields(StringBuilder text, byte* at, Type type)
         {
-            object previous = null;
-            foreach (FieldInfo f in value.GetType().GetFields())
+            int previous = 0;
+            foreach (FieldInfo f in type.GetFields())
             {
-                object v = f.GetValue(value);
-                if (f.FieldType.IsPointer)
+                byte* field = at + (int)Marshal.OffsetOf(type, f.Name);
+                Type t = f.FieldType;
+                object v;
+                if (t.IsPointer)
                 {
-                    void* p = Pointer.Unbox(v);
-                    if (f.FieldType == typeof(char*)) v = p == null ? "" : new string((char*)p);
-                    else if (f.FieldType == typeof(int*)) v = string.Join(",", Enumerable.Range(0, (int)previous).Select(i => ((int*)p)[i]));
+                    void* p = *(void**)field;
+                    if (t == typeof(char*)) v = p == null ? "" : new string((char*)p);
+                    else if (t == typeof(int*)) v = string.Join(",", Enumerable.Range(0, previous).Select(i => ((int*)p)[i]));
                     else v = p != null && owners.ContainsKey((IntPtr)p) ? ((CYjkData_Base*)p)->ID : 0;
                 }
-                else if (!f.FieldType.IsPrimitive)
+                else if (t == typeof(int)) v = previous = *(int*)field;
+                else if (t == typeof(uint)) v = *(uint*)field;
+                else if (t == typeof(float)) v = *(float*)field;
+                else if (t == typeof(double)) v = *(double*)field;
+                else
                 {
-                    fields(text, v);
+                    fields(text, field, t);
                     continue;
                 }
                 if (f.Name != "ID") text.Append(' ').Append(f.Name).Append('=').Append(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
-                previous = v;
             }
         }
+
         public static void setHeight(CYjkData_Bzc* p, int n) => p->Height = n;
         public static int getMark(CYjkData_Raft* p) => p->Mark;
         public static int getCeng(CYjkData_Raft* p) => p->Ceng;
