@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Transferdata;
 
 // Builds one storey (two 500x500 columns, a beam between them, a wall and a four-edged slab), runs
-// it through WriteDate into the folder named on the command line and prints the path it returns.
+// it through WriteDate into the folder named on the command line and prints the path it returns,
+// then runs Gridlines on the storey's beam and wall axes and columns and prints its lines and points.
 class Program
 {
     static void Add(Buildingstorey storey, string type, InstanceSection section, InstanceShape shape)
@@ -70,5 +72,38 @@ class Program
         writer.SetProject(project);
         writer.Dealproject();
         Console.WriteLine(writer.UseProject(folder + "\\model.yjk", "model"));
+
+        Gridlines grid = new Gridlines();
+        foreach (Construct construct in storey.GetConstructs().Values)
+        {
+            InstanceSection section = construct.GetInstanceSection();
+            InstanceShape shape = construct.GetInstanceShapes();
+            if (construct.GetinstanceType().GetTypeName() == "IfcColumn")
+            {
+                grid.AddptList(shape.Coljoin.GetPT());
+                grid.AddptoList(shape.Coljoin.GetPT());
+                grid.AddptBs(section.B);
+                grid.AddptHs(section.H);
+                grid.AddptRot(shape.GetColAngle());
+            }
+            else if (shape.GetAxis() != null)
+            {
+                grid.AddcvList(shape.GetAxis().GetCurve());
+                grid.AddcvBs(construct.GetinstanceType().GetTypeName() == "IfcBeam" ? section.B : section.T);
+            }
+        }
+        grid.CalcConnect();
+        grid.MergeGridLine();
+        grid.GridPointInColumn();
+        grid.ExtendGridCurve();
+        grid.InsertPoint();
+        grid.CreateGridElement();
+        List<Curve2D> lines = new List<Curve2D>();
+        List<Point3D> points = new List<Point3D>();
+        grid.CorrespondenceAxisLable(ref lines, ref points);
+        foreach (Curve2D line in lines)
+            Console.WriteLine($"grid line ({line.EndPoint1.X}, {line.EndPoint1.Y}) - ({line.EndPoint2.X}, {line.EndPoint2.Y})");
+        foreach (Point3D point in points)
+            Console.WriteLine($"grid point ({point.X}, {point.Y})");
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace Transferdata
 {
     /// <summary>
@@ -7,12 +8,12 @@ namespace Transferdata
     public class Arc2D : Curve2D
     {
         /// <summary>
-        /// These three points are what the native calls read; the EndPoint1/EndPoint2 inherited
-        /// from Curve2D are set separately and are not read by the arc routines here.
+        /// These three points are what the native calls read; they are the EndPoint1, EndPoint2
+        /// and EndPointC inherited from Curve2D under other names.
         /// </summary>
-        Point3D pt1 = new Point3D();
-        Point3D pt2 = new Point3D();
-        Point3D ptC = new Point3D();
+        Point3D pt1 { get => EndPoint1; set => EndPoint1 = value; }
+        Point3D pt2 { get => EndPoint2; set => EndPoint2 = value; }
+        Point3D ptC { get => EndPointC; set => EndPointC = value; }
 
         bool IsMajor = false;
 
@@ -144,6 +145,22 @@ namespace Transferdata
         {
             return Length();
         }
+        public override double Length()
+        {
+            return Radius * ArcAngle();
+        }
+        /// <summary>
+        /// The tangent direction at a parameter, turning counter-clockwise from PT1 to PT2.
+        /// </summary>
+        public override Angle DirectionAt(double dParam)
+        {
+            double start = Math.Atan2(pt1.Y - ptC.Y, pt1.X - ptC.X);
+            Angle sweep = (Angle)(Math.Atan2(pt2.Y - ptC.Y, pt2.X - ptC.X) - start);
+            sweep.UniAngle1();
+            Angle angle = (Angle)(start + dParam * sweep + Math.PI / 2);
+            angle.UniAngle1();
+            return angle;
+        }
 
 
         /// <summary>
@@ -188,8 +205,8 @@ namespace Transferdata
         }
 
         /// <summary>
-        /// The result carries only PT1/PT2/PTC; its inherited end points and arc flag keep their
-        /// defaults.
+        /// The result carries PT1/PT2/PTC, which are its end points; its arc flag keeps its
+        /// default.
         /// </summary>
         Arc2D ReturnRstOutArc(bool IsMajor = false)
         {

@@ -203,12 +203,12 @@ namespace Transferdata
         /*
          * 线两个端点
          */
-        private Point3D pt1 = new Point3D();
+        private Point3D pt1 { get => EndPoint1; set => EndPoint1 = value; }
         /// <summary>
-        /// SetPT1 and SetPT2 store the given reference, not a copy, so later changes to that point
-        /// object move this line as well.
+        /// SetPT1 and SetPT2 store the given reference as EndPoint1 and EndPoint2, not a copy, so
+        /// later changes to that point object move this line as well.
         /// </summary>
-        private Point3D pt2 = new Point3D();
+        private Point3D pt2 { get => EndPoint2; set => EndPoint2 = value; }
 
         /// <summary>
         /// Output buffers filled by the native calls through ref parameters; they keep the last
@@ -333,6 +333,11 @@ namespace Transferdata
 
         }
 
+        public override double Length()
+        {
+            return EndPoint1.Distance2D(EndPoint2);
+        }
+
         public override Curve2D OffsetBy(double dist)
         {
             CreateIntiLine();
@@ -345,8 +350,8 @@ namespace Transferdata
 
         private Line2D ReturnRstOutLine()
         {
-            // These locals hide the pt1 and pt2 fields; the result is a new Line2D, and this line
-            // is not changed.
+            // These locals hide the pt1 and pt2 properties; the result is a new Line2D, and this
+            // line is not changed.
             Point3D pt1 = new Point3D(ptOut1x, ptOut1y, EndPoint1.Z);
             Point3D pt2 = new Point3D(ptOut2x, ptOut2y, EndPoint2.Z);
             Line2D lineRet = new Line2D();
@@ -360,8 +365,6 @@ namespace Transferdata
         //把当前线对象的端点对应保存成员变量pt1x为EndPoint1的x值
         private void CreateIntiLine()
         {
-            // Reads EndPoint1 and EndPoint2 from Curve2D, not the pt1 and pt2 fields set by SetPT1
-            // and SetPT2.
             pt1x = EndPoint1.X;
             pt1y = EndPoint1.Y;
             pt2x = EndPoint2.X;
