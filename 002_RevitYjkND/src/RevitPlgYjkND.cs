@@ -244,10 +244,18 @@ namespace RevitYjkND
     public unsafe class Hi_CYjkData_Load : Hi_CYjkData_App
     {
         private CYjkData_Load* m_CYjkData_Load;
+        public CYjkData_Load* getValue()
+        {
+        	return m_CYjkData_Load;
+        }
+        public void Setvalue(CYjkData_Load* mCYjkData_Load)
+        {
+        	m_CYjkData_Load = mCYjkData_Load;
+        	base.Setvalue((CYjkData_App*)mCYjkData_Load);
+        }
         public Hi_CYjkData_Load()
         {
-            m_CYjkData_Load = NativeMethods.newObject<CYjkData_Load>();
-            base.Setvalue((CYjkData_App*)m_CYjkData_Load);
+            Setvalue(NativeMethods.newObject<CYjkData_Load>());
         }
         /// <summary>
         /// A new wrapper is built on every call, so two calls give distinct objects around the same

@@ -63,7 +63,7 @@ namespace msclr.interop
             => (CYjkData_Base*)add((IntPtr)proj, (IntPtr)proj, (IntPtr)pSource);
 
         public static CYjkData_Base* addEntity(CYjkData_Bzc* bzc, CYjkData_App_Base* pSource, int n)
-            => (CYjkData_Base*)add((IntPtr)bzc, owners[(IntPtr)bzc], (IntPtr)pSource);
+            => (CYjkData_Base*)add((IntPtr)bzc, owners.TryGetValue((IntPtr)bzc, out IntPtr proj) ? proj : (IntPtr)bzc, (IntPtr)pSource);
 
         static IEnumerable<IntPtr> entitiesOf(IntPtr owner)
             => entities.TryGetValue(owner, out List<IntPtr> list) ? list : Enumerable.Empty<IntPtr>();
