@@ -29,9 +29,9 @@ static class Model
     public static Arc2D Arc(double x1, double y1, double x2, double y2, double xc, double yc)
     {
         Arc2D arc = new Arc2D();
-        arc.SetPT1(arc.EndPoint1 = new Point3D(x1, y1, 0));
-        arc.SetPT2(arc.EndPoint2 = new Point3D(x2, y2, 0));
-        arc.SetPTC(arc.EndPointC = new Point3D(xc, yc, 0));
+        arc.SetPT1(new Point3D(x1, y1, 0));
+        arc.SetPT2(new Point3D(x2, y2, 0));
+        arc.SetPTC(new Point3D(xc, yc, 0));
         arc.SetIsArc(true);
         return arc;
     }
