@@ -3,8 +3,9 @@ namespace RevitYjkND
 {
     using yjkND;
     /// <summary>
-    /// Wraps one native beam record by raw pointer. The wrapper never allocates or frees that
-    /// record, so the pointer is valid only while the native model that owns it keeps it.
+    /// Wraps one native beam record by raw pointer. The constructor has the native side make a
+    /// record; the wrapper never frees one, so the pointer is valid only while the native model
+    /// that owns it keeps it.
     /// </summary>
     public class Hi_CYjkData_Beam : Hi_CYjkData_App
     {

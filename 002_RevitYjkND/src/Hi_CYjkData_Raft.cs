@@ -3,8 +3,8 @@ using msclr.interop;
 namespace RevitYjkND
 {
     /// <summary>
-    /// Wraps a native raft object by pointer. The wrapper never allocates or frees it, so the
-    /// native model must outlive this object. Every call below goes straight to the native side
+    /// Wraps a native raft object by pointer. The constructor has the native side make one and
+    /// the wrapper never frees it, so the native model must outlive this object. Every call below goes straight to the native side
     /// with no null check.
     /// </summary>
     public unsafe class Hi_CYjkData_Raft : Hi_CYjkData_App_Base

@@ -3,8 +3,8 @@ using msclr.interop;
 namespace RevitYjkND
 {
     /// <summary>
-    /// Wraps the native whole-project object. The add methods return new wrappers around native
-    /// pointers, and this class never allocates or frees native memory.
+    /// Wraps the native whole-project object, which Init has the native side make. The add methods
+    /// return new wrappers around native pointers, and this class never frees native memory.
     /// </summary>
     public unsafe class Hi_CYjkProj
     {
