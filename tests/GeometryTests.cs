@@ -31,6 +31,8 @@ public class GeometryTests
         Near(5, dist);
         Assert.False(line.IsParallelTo(Line(0, 5, 10, 8), Devi.ModelDefault(), ref dist));
         Assert.False(line.IsParallelTo(Arc(10, 0, 0, 10, 0, 0), Devi.ModelDefault(), ref dist));
+        // The angle tolerance is in degrees: a skew of 8 in 1000 is within 1 degree.
+        Assert.True(Line(0, 0, 1000, 0).IsParallelTo(Line(0, 100, 1000, 108), new Devi(1, 1), ref dist));
 
         Devi devi = new Devi(1, 1e-6);
         Assert.True(line.PtOn(new Point3D(5, 0.5, 0), devi, ref dParam));
@@ -50,6 +52,9 @@ public class GeometryTests
         Near(0.5, dParam);
 
         Arc2D offset = (Arc2D)quarter.OffsetBy(dLen);
+        double dist = 0;
+        Assert.True(quarter.IsParallelTo(offset, Devi.ModelDefault(), ref dist));
+        Near(dLen, dist);
         offset.GetFoot(new Point3D(12, 12, 0), ref dLen, ref dParam);
         Near(0, dLen);
 
@@ -97,6 +102,7 @@ public class GeometryTests
         Line2D line = Line(0, 0, 6000, 0);
         Assert.True(line.IsConnect(Line(6000, 0, 12000, 0)));
         Assert.True(line.IsConnect(Line(-1000, 0, 7000, 0)));
+        Assert.True(line.IsConnect(Line(7000, 0, -1000, 0)));
         Assert.False(line.IsConnect(Line(6002, 0, 12000, 0)));
         Assert.True(line.compareCurve2D(Line(6000, 0.5, 0, 0)));
         Assert.False(line.compareCurve2D(Line(0, 0, 6000, 2)));

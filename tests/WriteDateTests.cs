@@ -27,6 +27,12 @@ public class WriteDateTests
         for (int i = 0; i < 4; i++)
             slab.AddCurve2D(i, Line(xs[i], ys[i], xs[(i + 1) % 4], ys[(i + 1) % 4]));
         Add(storey, "IfcSlab", slab, new InstanceShape { SlabThick = 120 });
+        InstanceSection free = new InstanceSection();
+        xs = new double[] { 6000, 12000, 12000, 6000 };
+        for (int i = 0; i < 4; i++)
+            free.AddCurve2D(i, Line(xs[i], ys[i], xs[(i + 1) % 4], ys[(i + 1) % 4]));
+        Add(storey, "IfcSlab", free, new InstanceShape());
+        Add(storey, "IfcColumn", new InstanceSection { B = 500, H = 500 }, Column(12000, 6000, 0));
 
         string ydb = Write(Of(storey), out string folder);
 
@@ -45,7 +51,7 @@ public class WriteDateTests
 
         // Beam ends snap to the column nodes and take the offsets less the node's Eon.
         var columns = Entities(ydb, "CYjkData_Column");
-        Assert.Equal(new[] { NodeAt(0, 0), NodeAt(6000, 0) }, columns.Select(c => c["NodeID"]));
+        Assert.Equal(new[] { NodeAt(0, 0), NodeAt(6000, 0), NodeAt(12000, 6000) }, columns.Select(c => c["NodeID"]));
         Assert.Equal("100", nodes.Single(n => n["id"] == NodeAt(0, 0))["Eon"]);
         Assert.Equal((NodeAt(0, 0), NodeAt(6000, 0)), (GridOf(beams[0])["Node1ID"], GridOf(beams[0])["Node2ID"]));
         Assert.Equal(("200", "50"), (beams[0]["EZ1"], beams[0]["EZ2"]));
@@ -67,11 +73,12 @@ public class WriteDateTests
         Assert.Equal(("-" + NodeAt(10000, 2000), NodeAt(12000, 2000)), (arcAxis["Node1ID"], arcAxis["Node2ID"]));
         Assert.Equal((NodeAt(10000, 0), NodeAt(12000, 2000)), (arcGrid["Node1ID"], arcGrid["Node2ID"]));
 
-        // The slab lists the grids of its four edges, which run through the corner nodes.
-        var slabGrids = Entities(ydb, "CYjkData_Slab").Single()["GridIDs"].Split(',');
-        Assert.Equal(4, slabGrids.Length);
-        Assert.Equal(new[] { NodeAt(0, 0), NodeAt(6000, 0), NodeAt(6000, 6000), NodeAt(0, 6000) },
-            slabGrids.Select(id => grids.Single(g => g["id"] == id)["Node1ID"]));
+        // Each slab lists the grids of its four edges, which run through the corner nodes; corners
+        // on no member get one node each, which a later column takes.
+        var slabs = Entities(ydb, "CYjkData_Slab");
+        string[] Corners(int slab) => slabs[slab]["GridIDs"].Split(',').Select(id => grids.Single(g => g["id"] == id)["Node1ID"]).ToArray();
+        Assert.Equal(new[] { NodeAt(0, 0), NodeAt(6000, 0), NodeAt(6000, 6000), NodeAt(0, 6000) }, Corners(0));
+        Assert.Equal(new[] { NodeAt(6000, 0), NodeAt(12000, 0), NodeAt(12000, 6000), NodeAt(6000, 6000) }, Corners(1));
     }
 
     [Fact]
@@ -100,11 +107,10 @@ public class WriteDateTests
         Assert.Equal(beams[0]["DefID"], beams[1]["DefID"]);
         // Only IfcWallStandardCase is a wall.
         Assert.Empty(Entities(ydb, "CYjkData_Wall"));
-        // An edge shorter than 1 is skipped, leaving its slot 0 at the end of the full count.
+        // An edge shorter than 1 is skipped, and the slab lists only the other three.
         var edges = Entities(ydb, "CYjkData_Slab").Single()["GridIDs"].Split(',');
-        Assert.Equal(4, edges.Length);
-        Assert.Equal("0", edges[3]);
-        Assert.DoesNotContain("0", edges.Take(3));
+        Assert.Equal(3, edges.Length);
+        Assert.DoesNotContain("0", edges);
         // Each storey gets its own standard floor, and its beam does not reuse the other's nodes.
         var floors = Entities(ydb, "CYjkData_Bzc").Select(b => b["id"]).ToList();
         Assert.Equal(2, floors.Count);

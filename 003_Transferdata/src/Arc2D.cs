@@ -205,8 +205,7 @@ namespace Transferdata
         }
 
         /// <summary>
-        /// The result carries PT1/PT2/PTC, which are its end points; its arc flag keeps its
-        /// default.
+        /// The result carries PT1/PT2/PTC, which are its end points, and the arc flag.
         /// </summary>
         Arc2D ReturnRstOutArc(bool IsMajor = false)
         {
@@ -217,6 +216,7 @@ namespace Transferdata
             rstArc.SetPT1(pt1);
             rstArc.SetPT2(pt2);
             rstArc.SetPTC(ptC);
+            rstArc.SetIsArc(true);
             return rstArc;
         }
 

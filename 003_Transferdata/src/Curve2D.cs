@@ -193,8 +193,8 @@ namespace Transferdata
                 return true;
             if (dParam2 * Length() > -1 && dParam2 * Length() < Length() + 1)
                 return true;
-            // Also connected when cvIn spans past both ends of this curve.
-            if (dParam1 < 0 && dParam2 > 1)
+            // Also connected when cvIn spans past both ends of this curve, in either direction.
+            if (dParam1 < 0 && dParam2 > 1 || dParam2 < 0 && dParam1 > 1)
                 return true;
             return false;
         }

@@ -287,9 +287,8 @@ namespace Transferdata
             // NaN.
             double dpian = Math.Abs(dParam - dvalue) / len;
 
-            // Math.Tan expects radians; the angle tolerance dev.R() is divided by 180 here,
-            // without a factor of pi.
-            double dant = Math.Tan(dev.R() / 180);
+            // The angle tolerance dev.R() is in degrees; Math.Tan expects radians.
+            double dant = Math.Tan(dev.R() * Math.PI / 180);
 
             if (dpian > Math.Abs(dant))
                 return false;

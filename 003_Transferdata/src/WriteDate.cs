@@ -538,11 +538,10 @@ namespace Transferdata
                                 joint findJt = new joint();
                                 findJt.SetPT(tmpPt);
                                 findJt.Eon = tmpEon;
-                                // jointId starts at 0 and the check below always passes, so every
-                                // column gets a new node carrying its own Eon, even where a node
-                                // already exists at that point. Beams and walls handled later can
-                                // still snap to this node through Jointpt.
-                                int jointId = 0;
+                                // A node already at this point with the same Eon is reused;
+                                // otherwise the column gets a new node carrying its own Eon. Beams
+                                // and walls handled later can snap to it through Jointpt.
+                                int jointId = ComparejiontWithEon(findJt);
                                 if (jointId == 0)
                                 {
                                     Hi_CYjkData_Node newj = new Hi_CYjkData_Node();
@@ -800,9 +799,8 @@ namespace Transferdata
                                 Point3D pt = instanceSection.GetLocpoint();
                                 Dictionary<int, Curve2D> curve2Ds = instanceSection.GetCurve2D();
                                 // The array has one slot per curve. Edges whose ends lie within 1
-                                // unit of each other are skipped and leave their slot at 0. Since
-                                // skipped slots are never filled, zeros remain at the end, and the
-                                // full curve count is still passed to SetGridID.
+                                // unit of each other are skipped, so only the first accC slots are
+                                // filled, and accC is the count passed to SetGridID.
                                 int[] tmpGrid = new int[curve2Ds.Count];
                                 int accC = 0;
                                 foreach (var cv in curve2Ds)
@@ -835,17 +833,15 @@ namespace Transferdata
                                         int compres3 = ComparejiontReturnEon(jtc, ref ang3);
                                         if (compres1 == 0)
                                         {
-                                            // Nodes created for slab edges are not added to
-                                            // Jointpt, so later edges and members cannot snap to
-                                            // them. An edge shared by two slabs makes a second
-                                            // node at the same point unless a beam, wall or column
-                                            // node was already there.
+                                            // Nodes created for slab edges go into Jointpt too,
+                                            // so later edges and members snap to them.
                                             Hi_CYjkData_Node newj = new Hi_CYjkData_Node();
                                             newj.SetX(jt1.GetPT().X);
                                             newj.SetY(jt1.GetPT().Y);
                                             newj.SetEon(0);
                                             Hi_CYjkData_Node jj = newb.AddEntityNode(newj);
                                             compres1 = jj.GetID();
+                                            Jointpt.Add(compres1, jt1);
                                             myAxis.jt1ID = compres1;
                                         }
                                         if (compres2 == 0)
@@ -856,6 +852,7 @@ namespace Transferdata
                                             newj.SetEon(0);
                                             Hi_CYjkData_Node jj = newb.AddEntityNode(newj);
                                             compres2 = jj.GetID();
+                                            Jointpt.Add(compres2, jt2);
                                             myAxis.jt2ID = compres2;
                                         }
                                         if (compres3 == 0)
@@ -866,6 +863,7 @@ namespace Transferdata
                                             newj.SetEon(0);
                                             Hi_CYjkData_Node jj = newb.AddEntityNode(newj);
                                             compres3 = jj.GetID();
+                                            Jointpt.Add(compres3, jtc);
                                             myAxis.jtCID = compres3;
                                         }
 
@@ -916,6 +914,7 @@ namespace Transferdata
                                             newj.SetEon(0);
                                             Hi_CYjkData_Node jj = newb.AddEntityNode(newj);
                                             compres1 = jj.GetID();
+                                            Jointpt.Add(compres1, jt1);
                                             myAxis.jt1ID = compres1;
                                         }
                                         if (compres2 == 0)
@@ -926,6 +925,7 @@ namespace Transferdata
                                             newj.SetEon(0);
                                             Hi_CYjkData_Node jj = newb.AddEntityNode(newj);
                                             compres2 = jj.GetID();
+                                            Jointpt.Add(compres2, jt2);
                                             myAxis.jt2ID = compres2;
                                         }
 
@@ -965,7 +965,7 @@ namespace Transferdata
                                 newSlab.SetLive(9999);
                                 newSlab.SetShape(0);
                                 newSlab.SetThick(Convert.ToInt32(instanceShape.SlabThick));
-                                newSlab.SetGridID(curve2Ds.Count, tmpGrid);
+                                newSlab.SetGridID(accC, tmpGrid);
                                 Hi_CYjkData_Slab slab = newb.AddEntitySlab(newSlab);
                                 int slabid = slab.GetID();
                             }
