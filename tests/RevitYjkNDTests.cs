@@ -91,6 +91,11 @@ public unsafe class RevitYjkNDTests
         Assert.Equal((IntPtr)n1.getValue(), (IntPtr)arc.GetCenPtr().getValue());
         Assert.Equal(5000, Grid(floor, e1.GetID(), e2.GetID(), arc.GetID()).GetRadius(), 6);
 
+        // A mid slab's inherited slab members work on its own native object.
+        Hi_CYjkData_MidSlab midSlab = new Hi_CYjkData_MidSlab();
+        midSlab.SetThick(150);
+        Assert.Equal(150, ((CYjkData_Slab*)midSlab.getValue())->Thick);
+
         string ydb = Path.GetTempFileName();
         proj.exportydb(ydb, "model");
         Assert.Contains("CYjkData_Beam 1 1 ", File.ReadAllText(ydb));
