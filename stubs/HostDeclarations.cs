@@ -1,5 +1,5 @@
 // Stand-in: plain empty declarations of the host application's SDK types and the C runtime types
-// that the extern declarations in 001_part/src/Module1.cs name. Nothing calls those externs, so
+// that the extern declarations in RevitYjkND/src/Module1.Host.cs name. Nothing calls those externs, so
 // these types only let the file compile; they hold no fields and do no work.
 namespace Standard
 {
