@@ -26,7 +26,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_Beam, defid);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Beam, defid);
         }
 
         /// <summary>
@@ -35,30 +35,30 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Beam);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Beam);
             return num;
         }
         
         public unsafe int GetEZ1()
         {
-            int num = Module1.cic(this.m_CYjkData_Beam);
+            int num = Module1.GetEZ1_Beam(this.m_CYjkData_Beam);
             return num;
         }
 
         public unsafe int GetEZ2()
         {
-            int num = Module1.cid(this.m_CYjkData_Beam);
+            int num = Module1.GetEZ2_Beam(this.m_CYjkData_Beam);
             return num;
         }
         public unsafe int GetEA()
         {
-            int num = Module1.cie(this.m_CYjkData_Beam);
+            int num = Module1.GetEA_Beam(this.m_CYjkData_Beam);
             return num;
         }
 
         public unsafe int GetGridID()
         {
-            int num = Module1.cif(this.m_CYjkData_Beam);
+            int num = Module1.GetGridID_Beam(this.m_CYjkData_Beam);
             return num;
         }
 
@@ -68,18 +68,18 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.cig(this.m_CYjkData_Beam);
+            int num = (int)Module1.GetGrididNew_Beam(this.m_CYjkData_Beam);
             return num;
         }
 
         public unsafe int GetJGidNew()
         {
-            int num = (int)Module1.cih(this.m_CYjkData_Beam);
+            int num = (int)Module1.GetJGidNew_Beam(this.m_CYjkData_Beam);
             return num;
         }
         public unsafe double GetAG()
         {
-            double num = Module1.cii(this.m_CYjkData_Beam);
+            double num = Module1.GetAG_Beam(this.m_CYjkData_Beam);
             return num;
         }
 
@@ -89,7 +89,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetBeamYidNewByIdx(int nIdx)
         {
-            int num = (int)Module1.cik(this.m_CYjkData_Beam, nIdx);
+            int num = (int)Module1.GetBeamYidNewByIdx_Beam(this.m_CYjkData_Beam, nIdx);
             return num;
         }
         /// <summary>
@@ -100,29 +100,29 @@ namespace RevitYjkND
         {
 		    Hi_CYjkData_Grid ptr = null;
             ptr = new Hi_CYjkData_Grid();
-            CYjkData_Grid* pCYjkData_Grid = Module1.cil(this.m_CYjkData_Beam);
+            CYjkData_Grid* pCYjkData_Grid = Module1.GetGridPtr_Beam(this.m_CYjkData_Beam);
             ptr.Setvalue(pCYjkData_Grid);
             return ptr;
         }
 
         public unsafe void SetEZ1(int n)
         {
-            Module1.cim(this.m_CYjkData_Beam, n);
+            Module1.SetEZ1_Beam(this.m_CYjkData_Beam, n);
         }
 
         public unsafe void SetEZ2(int n)
         {
-            Module1.cin(this.m_CYjkData_Beam, n);
+            Module1.SetEZ2_Beam(this.m_CYjkData_Beam, n);
         }
         
         public unsafe void SetEA(int n)
         {
-            Module1.cio(this.m_CYjkData_Beam, n);
+            Module1.SetEA_Beam(this.m_CYjkData_Beam, n);
         }
 
         public unsafe void SetGridID(int n)
         {
-            Module1.cip(this.m_CYjkData_Beam, n);
+            Module1.SetGridID_Beam(this.m_CYjkData_Beam, n);
         }
 
         /// <summary>
@@ -131,17 +131,17 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrididNew(int id)
         {
-            Module1.ciq(this.m_CYjkData_Beam, (uint) id);
+            Module1.SetGrididNew_Beam(this.m_CYjkData_Beam, (uint) id);
         }
 
         public unsafe void SetJGidNew(int id)
         {
-            Module1.cir(this.m_CYjkData_Beam, (uint) id);
+            Module1.SetJGidNew_Beam(this.m_CYjkData_Beam, (uint) id);
         }
         
         public unsafe void SetAG(double ag)
         {
-            Module1.cis(this.m_CYjkData_Beam, ag);
+            Module1.SetAG_Beam(this.m_CYjkData_Beam, ag);
         }
 
         /// <summary>
@@ -150,12 +150,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetBeamYidNewByIdx(int nIdx, int idBeamY)
         {
-            Module1.civ(this.m_CYjkData_Beam, nIdx, (uint) idBeamY);
+            Module1.SetBeamYidNewByIdx_Beam(this.m_CYjkData_Beam, nIdx, (uint) idBeamY);
         }
 
         public unsafe void DeleteAllBeamY()
         {
-            Module1.ciw(this.m_CYjkData_Beam);
+            Module1.DeleteAllBeamY_Beam(this.m_CYjkData_Beam);
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe bool IsY()
         {
-            return (Module1.ciy(this.m_CYjkData_Beam) != 0);
+            return (Module1.IsY_Beam(this.m_CYjkData_Beam) != 0);
         }
     }
 }

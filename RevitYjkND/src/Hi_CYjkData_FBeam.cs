@@ -21,7 +21,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.cal(this.m_CYjkData_FBeam);
+            int num = (int)Module1.GetGrididNew_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
@@ -30,12 +30,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrididNew(int id)
         {
-            Module1.cam(this.m_CYjkData_FBeam, (uint) id);
+            Module1.SetGrididNew_FBeam(this.m_CYjkData_FBeam, (uint) id);
         }
         
         public unsafe int GetEc()
         {
-            int num = Module1.cem(this.m_CYjkData_FBeam);
+            int num = Module1.GetEc_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
@@ -44,73 +44,73 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetIsBGAbs()
         {
-            int num = Module1.cen(this.m_CYjkData_FBeam);
+            int num = Module1.GetIsBGAbs_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe int GetMarkCho()
         {
-            int num = Module1.ceo(this.m_CYjkData_FBeam);
+            int num = Module1.GetMarkCho_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetTop()
         {
-            double num = Module1.cep(this.m_CYjkData_FBeam);
+            double num = Module1.GetTop_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetBotElevat()
         {
-            double num = Module1.ceq(this.m_CYjkData_FBeam);
+            double num = Module1.GetBotElevat_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetPadd()
         {
-            double num = Module1.cer(this.m_CYjkData_FBeam);
+            double num = Module1.GetPadd_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetFk()
         {
-            double num = Module1.ces(this.m_CYjkData_FBeam);
+            double num = Module1.GetFk_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetAmb()
         {
-            double num = Module1.cet(this.m_CYjkData_FBeam);
+            double num = Module1.GetAmb_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetAmd()
         {
-            double num = Module1.ceu(this.m_CYjkData_FBeam);
+            double num = Module1.GetAmd_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetFk_dd()
         {
-            double num = Module1.cev(this.m_CYjkData_FBeam);
+            double num = Module1.GetFk_dd_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetHsoil_dd()
         {
-            double num = Module1.cew(this.m_CYjkData_FBeam);
+            double num = Module1.GetHsoil_dd_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe double GetRigidity()
         {
-            double num = Module1.cex(this.m_CYjkData_FBeam);
+            double num = Module1.GetRigidity_FBeam(this.m_CYjkData_FBeam);
             return num;
         }
 
         public unsafe void SetEc(int n)
         {
-            Module1.cey(this.m_CYjkData_FBeam, n);
+            Module1.SetEc_FBeam(this.m_CYjkData_FBeam, n);
         }
 
         /// <summary>
@@ -118,12 +118,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetIsBGAbs(int n)
         {
-            Module1.cez(this.m_CYjkData_FBeam, n);
+            Module1.SetIsBGAbs_FBeam(this.m_CYjkData_FBeam, n);
         }
 
         public unsafe void SetMarkCho(int n)
         {
-            Module1.cfa(this.m_CYjkData_FBeam, n);
+            Module1.SetMarkCho_FBeam(this.m_CYjkData_FBeam, n);
         }
 
         /// <summary>
@@ -131,47 +131,47 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetTop(double d)
         {
-            Module1.cfb(this.m_CYjkData_FBeam, d);
+            Module1.SetTop_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetBotElevat(double d)
         {
-            Module1.cfc(this.m_CYjkData_FBeam, d);
+            Module1.SetBotElevat_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetPadd(double d)
         {
-            Module1.cfd(this.m_CYjkData_FBeam, d);
+            Module1.SetPadd_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetFk(double d)
         {
-            Module1.cfe(this.m_CYjkData_FBeam, d);
+            Module1.SetFk_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetAmb(double d)
         {
-            Module1.cff(this.m_CYjkData_FBeam, d);
+            Module1.SetAmb_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetAmd(double d)
         {
-            Module1.cfg(this.m_CYjkData_FBeam, d);
+            Module1.SetAmd_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetFk_dd(double d)
         {
-            Module1.cfh(this.m_CYjkData_FBeam, d);
+            Module1.SetFk_dd_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetHsoil_dd(double d)
         {
-            Module1.cfi(this.m_CYjkData_FBeam, d);
+            Module1.SetHsoil_dd_FBeam(this.m_CYjkData_FBeam, d);
         }
 
         public unsafe void SetRigidity(double d)
         {
-            Module1.cfj(this.m_CYjkData_FBeam, d);
+            Module1.SetRigidity_FBeam(this.m_CYjkData_FBeam, d);
         }
     }
     

@@ -23,11 +23,11 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_FillerWall, defid);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_FillerWall, defid);
         }
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_FillerWall);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_FillerWall);
             return num;
         }
         
@@ -37,17 +37,17 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetPtBeg(double x, double y, double z)
         {
-            Module1.chr(this.m_CYjkData_FillerWall, x, y, z);
+            Module1.SetPtBeg_FillerWall(this.m_CYjkData_FillerWall, x, y, z);
         }
 
         public unsafe void SetPtEnd(double x, double y, double z)
         {
-            Module1.cht(this.m_CYjkData_FillerWall, x, y, z);
+            Module1.SetPtEnd_FillerWall(this.m_CYjkData_FillerWall, x, y, z);
         }
 
         public unsafe void SetPtCen(double x, double y, double z)
         {
-            Module1.chv(this.m_CYjkData_FillerWall, x, y, z);
+            Module1.SetPtCen_FillerWall(this.m_CYjkData_FillerWall, x, y, z);
         }
 
         /// <summary>
@@ -55,12 +55,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe bool IsKZJ()
         {
-            return (Module1.chy(this.m_CYjkData_FillerWall) != 0);
+            return (Module1.IsKZJ_FillerWall(this.m_CYjkData_FillerWall) != 0);
         }
 
         public unsafe void ResetWndrByGrp()
         {
-            Module1.chz(this.m_CYjkData_FillerWall);
+            Module1.ResetWndrByGrp_FillerWall(this.m_CYjkData_FillerWall);
         }
     }
     

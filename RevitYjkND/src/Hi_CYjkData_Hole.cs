@@ -28,11 +28,11 @@ namespace RevitYjkND
         
         public unsafe void SetdefID(int defid)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_Hole, defid);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Hole, defid);
         }
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Hole);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Hole);
             return num;
         }
         
@@ -41,43 +41,43 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetNodeidNew()
         {
-            int num = (int)Module1.cky(this.m_CYjkData_Hole);
+            int num = (int)Module1.GetNodeidNew_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe int GetSlabidNew()
         {
-            int num = (int)Module1.ckz(this.m_CYjkData_Hole);
+            int num = (int)Module1.GetSlabidNew_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe int GetNodeID()
         {
-            int num = Module1.cla(this.m_CYjkData_Hole);
+            int num = Module1.GetNodeID_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe int GetSlabID()
         {
-            int num = Module1.clb(this.m_CYjkData_Hole);
+            int num = Module1.GetSlabID_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe int GetEX()
         {
-            int num = Module1.clc(this.m_CYjkData_Hole);
+            int num = Module1.GetEX_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe int GetEY()
         {
-            int num = Module1.cld(this.m_CYjkData_Hole);
+            int num = Module1.GetEY_Hole(this.m_CYjkData_Hole);
             return num;
         }
 
         public unsafe double GetAG()
         {
-            double num = Module1.cle(this.m_CYjkData_Hole);
+            double num = Module1.GetAG_Hole(this.m_CYjkData_Hole);
             return num;
         }
         
@@ -88,7 +88,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Node ptr = null;
             ptr = new Hi_CYjkData_Node();
-            yjkND.CYjkData_Node* pCYjkData_Node = Module1.clf(this.m_CYjkData_Hole);
+            yjkND.CYjkData_Node* pCYjkData_Node = Module1.GetNodePtr_Hole(this.m_CYjkData_Hole);
             ptr.Setvalue(pCYjkData_Node);
             return ptr;
         }
@@ -100,7 +100,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Slab ptr = null;
             ptr = new Hi_CYjkData_Slab();
-            CYjkData_Slab* pCYjkData_Slab = Module1.clg(this.m_CYjkData_Hole);
+            CYjkData_Slab* pCYjkData_Slab = Module1.GetSlabPtr_Hole(this.m_CYjkData_Hole);
             ptr.Setvalue(pCYjkData_Slab);
             return ptr;
         }
@@ -110,37 +110,37 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetNodeidNew(int id)
         {
-            Module1.clh(this.m_CYjkData_Hole, (uint)id);
+            Module1.SetNodeidNew_Hole(this.m_CYjkData_Hole, (uint)id);
         }
 
         public unsafe void SetSlabidNew(int id)
         {
-            Module1.cli(this.m_CYjkData_Hole, (uint)id);
+            Module1.SetSlabidNew_Hole(this.m_CYjkData_Hole, (uint)id);
         }
 
         public unsafe void SetNodeID(int nID)
         {
-            Module1.clj(this.m_CYjkData_Hole, nID);
+            Module1.SetNodeID_Hole(this.m_CYjkData_Hole, nID);
         }
 
         public unsafe void SetSlabID(int nID)
         {
-            Module1.clk(this.m_CYjkData_Hole, nID);
+            Module1.SetSlabID_Hole(this.m_CYjkData_Hole, nID);
         }
         
         public unsafe void SetEX(int nEx)
         {
-            Module1.cll(this.m_CYjkData_Hole, nEx);
+            Module1.SetEX_Hole(this.m_CYjkData_Hole, nEx);
         }
 
         public unsafe void SetEY(int nEy)
         {
-            Module1.clm(this.m_CYjkData_Hole, nEy);
+            Module1.SetEY_Hole(this.m_CYjkData_Hole, nEy);
         }
 
         public unsafe void SetAG(double dAG)
         {
-            Module1.cln(this.m_CYjkData_Hole, dAG);
+            Module1.SetAG_Hole(this.m_CYjkData_Hole, dAG);
         }
         
         /// <summary>
@@ -148,7 +148,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe bool IsRoom()
         {
-            return (Module1.clo(this.m_CYjkData_Hole) != 0);
+            return (Module1.IsRoom_Hole(this.m_CYjkData_Hole) != 0);
         }
     }
     

@@ -26,7 +26,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Node ptr = null;
             ptr = new Hi_CYjkData_Node();
-            CYjkData_Node* pCYjkData_Node = Module1.cqd(this.m_CYjkData_PetroDevice);
+            CYjkData_Node* pCYjkData_Node = Module1.GetNodePtr_PetroDevice(this.m_CYjkData_PetroDevice);
             ptr.Setvalue(pCYjkData_Node);
             return ptr;
         }
@@ -35,7 +35,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Slab ptr = null;
             ptr = new Hi_CYjkData_Slab();
-            CYjkData_Slab* pCYjkData_Slab = Module1.cqe(this.m_CYjkData_PetroDevice);
+            CYjkData_Slab* pCYjkData_Slab = Module1.GetSlabPtr_PetroDevice(this.m_CYjkData_PetroDevice);
             ptr.Setvalue(pCYjkData_Slab);
             return ptr;
         }

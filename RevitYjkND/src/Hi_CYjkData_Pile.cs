@@ -18,19 +18,19 @@ namespace RevitYjkND
         
         public unsafe double GetRadian()
         {
-            double num = Module1.cpj(this.m_CYjkData_Pile);
+            double num = Module1.GetRadian_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
         public unsafe int GetNIK()
         {
-            int num = Module1.cpk(this.m_CYjkData_Pile);
+            int num = Module1.GetNIK_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
         public unsafe double GetKn()
         {
-            double num = Module1.cpl(this.m_CYjkData_Pile);
+            double num = Module1.GetKn_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
@@ -40,19 +40,19 @@ namespace RevitYjkND
         /// </summary>
         public unsafe double GetKm()
         {
-            double num = Module1.cpn(this.m_CYjkData_Pile);
+            double num = Module1.GetKm_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
         public unsafe double GetKt()
         {
-            double num = Module1.cpm(this.m_CYjkData_Pile);
+            double num = Module1.GetKt_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
         public unsafe double GetPileL()
         {
-            double num = Module1.cpo(this.m_CYjkData_Pile);
+            double num = Module1.GetPileL_Pile(this.m_CYjkData_Pile);
             return num;
         }
 
@@ -61,7 +61,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetPosition(double x, double y, double z)
         {
-            Module1.cpp(this.m_CYjkData_Pile, x, y, z);
+            Module1.SetPosition_Pile(this.m_CYjkData_Pile, x, y, z);
         }
 
         /// <summary>
@@ -69,32 +69,32 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetRadian(double d)
         {
-            Module1.cpq(this.m_CYjkData_Pile, d);
+            Module1.SetRadian_Pile(this.m_CYjkData_Pile, d);
         }
 
         public unsafe void SetNIK(int n)
         {
-            Module1.cpr(this.m_CYjkData_Pile, n);
+            Module1.SetNIK_Pile(this.m_CYjkData_Pile, n);
         }
 
         public unsafe void SetKn(double d)
         {
-            Module1.cps(this.m_CYjkData_Pile, d);
+            Module1.SetKn_Pile(this.m_CYjkData_Pile, d);
         }
 
         public unsafe void SetKm(double d)
         {
-            Module1.cpu(this.m_CYjkData_Pile, d);
+            Module1.SetKm_Pile(this.m_CYjkData_Pile, d);
         }
 
         public unsafe void SetKt(double d)
         {
-            Module1.cpt(this.m_CYjkData_Pile, d);
+            Module1.SetKt_Pile(this.m_CYjkData_Pile, d);
         }
 
         public unsafe void SetPileL(double d)
         {
-            Module1.cpv(this.m_CYjkData_Pile, d);
+            Module1.SetPileL_Pile(this.m_CYjkData_Pile, d);
         }
     }
     

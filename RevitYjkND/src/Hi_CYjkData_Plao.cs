@@ -19,61 +19,61 @@ namespace RevitYjkND
 
         public unsafe int GetGridID()
         {
-            int num = Module1.crz(this.m_CYjkData_Plao);
+            int num = Module1.GetGridID_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetEC()
         {
-            int num = Module1.csa(this.m_CYjkData_Plao);
+            int num = Module1.GetEC_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetEZ()
         {
-            int num = Module1.csb(this.m_CYjkData_Plao);
+            int num = Module1.GetEZ_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetDR()
         {
-            int num = Module1.csc(this.m_CYjkData_Plao);
+            int num = Module1.GetDR_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetSubKind()
         {
-            int num = Module1.csd(this.m_CYjkData_Plao);
+            int num = Module1.GetSubKind_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetArrageSteelAng()
         {
-            int num = Module1.cse(this.m_CYjkData_Plao);
+            int num = Module1.GetArrageSteelAng_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetSteelSlabDefID()
         {
-            int num = Module1.csf(this.m_CYjkData_Plao);
+            int num = Module1.GetSteelSlabDefID_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe double GetConcreteW()
         {
-            double num = Module1.csg(this.m_CYjkData_Plao);
+            double num = Module1.GetConcreteW_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe double GetWorkLoad()
         {
-            double num = Module1.csh(this.m_CYjkData_Plao);
+            double num = Module1.GetWorkLoad_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe double GetThick()
         {
-            double num = Module1.csi(this.m_CYjkData_Plao);
+            double num = Module1.GetThick_Plao(this.m_CYjkData_Plao);
             return num;
         }
         
@@ -83,13 +83,13 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.csj(this.m_CYjkData_Plao);
+            int num = (int)Module1.GetGrididNew_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
         public unsafe int GetSteelSlabDefidNew()
         {
-            int num = (int)Module1.csk(this.m_CYjkData_Plao);
+            int num = (int)Module1.GetSteelSlabDefidNew_Plao(this.m_CYjkData_Plao);
             return num;
         }
 
@@ -100,29 +100,29 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Grid ptr = null;
             ptr = new Hi_CYjkData_Grid();
-            CYjkData_Grid* pCYjkData_Grid = Module1.csl(this.m_CYjkData_Plao);
+            CYjkData_Grid* pCYjkData_Grid = Module1.GetGridPtr_Plao(this.m_CYjkData_Plao);
             ptr.Setvalue(pCYjkData_Grid);
             return ptr;
         }
 
         public unsafe void SetGridID(int n)
         {
-            Module1.csm(this.m_CYjkData_Plao, n);
+            Module1.SetGridID_Plao(this.m_CYjkData_Plao, n);
         }
 
         public unsafe void SetEC(int n)
         {
-            Module1.csn(this.m_CYjkData_Plao, n);
+            Module1.SetEC_Plao(this.m_CYjkData_Plao, n);
         }
 
         public unsafe void SetEZ(int n)
         {
-            Module1.cso(this.m_CYjkData_Plao, n);
+            Module1.SetEZ_Plao(this.m_CYjkData_Plao, n);
         }
 
         public unsafe void SetDR(int n)
         {
-            Module1.csp(this.m_CYjkData_Plao, n);
+            Module1.SetDR_Plao(this.m_CYjkData_Plao, n);
         }
 
         /// <summary>
@@ -135,27 +135,27 @@ namespace RevitYjkND
 
         public unsafe void SetArrageSteelAng(int n)
         {
-            Module1.csq(this.m_CYjkData_Plao, n);
+            Module1.SetArrageSteelAng_Plao(this.m_CYjkData_Plao, n);
         }
 
         public unsafe void SetSteelSlabDefID(int n)
         {
-            Module1.csr(this.m_CYjkData_Plao, n);
+            Module1.SetSteelSlabDefID_Plao(this.m_CYjkData_Plao, n);
         }
 
         public unsafe void SetConcreteW(double d)
         {
-            Module1.css(this.m_CYjkData_Plao, d);
+            Module1.SetConcreteW_Plao(this.m_CYjkData_Plao, d);
         }
 
         public unsafe void SetWorkLoad(double d)
         {
-            Module1.cst(this.m_CYjkData_Plao, d);
+            Module1.SetWorkLoad_Plao(this.m_CYjkData_Plao, d);
         }
 
         public unsafe void SetThick(double d)
         {
-            Module1.csu(this.m_CYjkData_Plao, d);
+            Module1.SetThick_Plao(this.m_CYjkData_Plao, d);
         }
 
         /// <summary>
@@ -164,12 +164,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrididNew(int id)
         {
-            Module1.csv(this.m_CYjkData_Plao, (uint)id);
+            Module1.SetGrididNew_Plao(this.m_CYjkData_Plao, (uint)id);
         }
 
         public unsafe void SetSteelSlabDefidNew(int id)
         {
-            Module1.csw(this.m_CYjkData_Plao, (uint)id);
+            Module1.SetSteelSlabDefidNew_Plao(this.m_CYjkData_Plao, (uint)id);
         }
     }
     

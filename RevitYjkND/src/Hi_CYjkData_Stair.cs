@@ -19,13 +19,13 @@ namespace RevitYjkND
         
         public unsafe int GetSlabID()
         {
-            int num = Module1.cjm(this.m_CYjkData_Stair);
+            int num = Module1.GetSlabID_Stair(this.m_CYjkData_Stair);
             return num;
         }
 
         public unsafe int GetStartNodeNO()
         {
-            int num = Module1.cjn(this.m_CYjkData_Stair);
+            int num = Module1.GetStartNodeNO_Stair(this.m_CYjkData_Stair);
             return num;
         }
 
@@ -34,7 +34,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe bool GetAntiClockwise()
         {
-            return (Module1.cjo(this.m_CYjkData_Stair) != 0);
+            return (Module1.GetAntiClockwise_Stair(this.m_CYjkData_Stair) != 0);
         }
 
         /// <summary>
@@ -42,13 +42,13 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetSlabidNew()
         {
-            int num = (int)Module1.cjp(this.m_CYjkData_Stair);
+            int num = (int)Module1.GetSlabidNew_Stair(this.m_CYjkData_Stair);
             return num;
         }
         
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Stair);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Stair);
             return num;
         }
 
@@ -58,30 +58,30 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetDefID()
         {
-            int num = Module1.cja((CYjkData_App*)this.m_CYjkData_Stair);
+            int num = Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Stair);
             return num;
         }
 
         public unsafe int GetDefidNew()
         {
-            int num = (int)Module1.cjc((CYjkData_App*)this.m_CYjkData_Stair);
+            int num = (int)Module1.Sjxx_GetDefidNew((CYjkData_App*)this.m_CYjkData_Stair);
             return num;
         }
 
         public unsafe int GetStartNodeID()
         {
-            int num = Module1.cjq(this.m_CYjkData_Stair);
+            int num = Module1.GetStartNodeID_Stair(this.m_CYjkData_Stair);
             return num;
         }
         
         public unsafe void SetDefID(int nID)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_Stair, nID);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Stair, nID);
         }
 
         public unsafe void SetDefidNew(int id)
         {
-            Module1.cjd((CYjkData_App*)this.m_CYjkData_Stair, (uint) id);
+            Module1.Sjxx_SetDefidNew((CYjkData_App*)this.m_CYjkData_Stair, (uint) id);
         }
 
         /// <summary>
@@ -89,22 +89,22 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetID(int nID)
         {
-            Module1.cki((CYjkData_Base*)this.m_CYjkData_Stair, nID);
+            Module1.Sjxx_SetID((CYjkData_Base*)this.m_CYjkData_Stair, nID);
         }
 
         public unsafe void SetSlabID(int n)
         {
-            Module1.cjr(this.m_CYjkData_Stair, n);
+            Module1.SetSlabID_Stair(this.m_CYjkData_Stair, n);
         }
 
         public unsafe void SetStartNodeNO(int n)
         {
-            Module1.cjt(this.m_CYjkData_Stair, n);
+            Module1.SetStartNodeNO_Stair(this.m_CYjkData_Stair, n);
         }
 
         public unsafe void SetStartNodeID(int nId)
         {
-            Module1.cju(this.m_CYjkData_Stair, nId);
+            Module1.SetStartNodeID_Stair(this.m_CYjkData_Stair, nId);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetAntiClockwise(bool b)
         {
-            Module1.cjv(this.m_CYjkData_Stair, b ? 1 : 0);
+            Module1.SetAntiClockwise_Stair(this.m_CYjkData_Stair, b ? 1 : 0);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetSlabidNew(int id)
         {
-            Module1.cjs(this.m_CYjkData_Stair, (uint) id);
+            Module1.SetSlabidNew_Stair(this.m_CYjkData_Stair, (uint) id);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Slab ptr = null;
             ptr = new Hi_CYjkData_Slab();
-            CYjkData_Slab* pCYjkData_Slab = Module1.cjw(this.m_CYjkData_Stair);
+            CYjkData_Slab* pCYjkData_Slab = Module1.GetSlabPtr_Stair(this.m_CYjkData_Stair);
             ptr.Setvalue(pCYjkData_Slab);
             return ptr;
         }

@@ -26,13 +26,13 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrid1idNew()
         {
-            int num = (int)Module1.cns(this.m_CYjkData_SubBeam);
+            int num = (int)Module1.GetGrid1idNew_SubBeam(this.m_CYjkData_SubBeam);
             return num;
         }
 
         public unsafe int GetGrid2idNew()
         {
-            int num = (int)Module1.cnt(this.m_CYjkData_SubBeam);
+            int num = (int)Module1.GetGrid2idNew_SubBeam(this.m_CYjkData_SubBeam);
             return num;
         }
 
@@ -41,12 +41,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrid1idNew(int id)
         {
-            Module1.cnu(this.m_CYjkData_SubBeam, (uint)id);
+            Module1.SetGrid1idNew_SubBeam(this.m_CYjkData_SubBeam, (uint)id);
         }
 
         public unsafe void SetGrid2idNew(int id)
         {
-            Module1.cnv(this.m_CYjkData_SubBeam, (uint)id);
+            Module1.SetGrid2idNew_SubBeam(this.m_CYjkData_SubBeam, (uint)id);
         }
     }
 }

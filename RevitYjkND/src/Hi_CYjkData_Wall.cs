@@ -21,12 +21,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_Wall, defid);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Wall, defid);
         }
 
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Wall);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Wall);
             return num;
         }
 
@@ -38,7 +38,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Grid ptr = null;
             ptr = new Hi_CYjkData_Grid();
-            CYjkData_Grid* pCYjkData_Grid = Module1.com(this.m_CYjkData_Wall);
+            CYjkData_Grid* pCYjkData_Grid = Module1.GetGridPtr_Wall(this.m_CYjkData_Wall);
             ptr.Setvalue(pCYjkData_Grid);
             return ptr;
         }
@@ -48,52 +48,52 @@ namespace RevitYjkND
         /// </summary>
         public unsafe bool IsSloping()
         {
-            return (Module1.con(this.m_CYjkData_Wall) != 0);
+            return (Module1.IsSloping_Wall(this.m_CYjkData_Wall) != 0);
         }
 
         public unsafe void SetGridID(int n)
         {
-            Module1.coo(this.m_CYjkData_Wall, n);
+            Module1.SetGridID_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEA(int n)
         {
-            Module1.cop(this.m_CYjkData_Wall, n);
+            Module1.SetEA_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEZ(int n)
         {
-            Module1.coq(this.m_CYjkData_Wall, n);
+            Module1.SetEZ_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEZ1(int n)
         {
-            Module1.cor(this.m_CYjkData_Wall, n);
+            Module1.SetEZ1_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEZ2(int n)
         {
-            Module1.cos(this.m_CYjkData_Wall, n);
+            Module1.SetEZ2_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEA1(int n)
         {
-            Module1.cot(this.m_CYjkData_Wall, n);
+            Module1.SetEA1_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEX1(int n)
         {
-            Module1.cou(this.m_CYjkData_Wall, n);
+            Module1.SetEX1_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEX2(int n)
         {
-            Module1.cov(this.m_CYjkData_Wall, n);
+            Module1.SetEX2_Wall(this.m_CYjkData_Wall, n);
         }
 
         public unsafe void SetEZ3(int n)
         {
-            Module1.cow(this.m_CYjkData_Wall, n);
+            Module1.SetEZ3_Wall(this.m_CYjkData_Wall, n);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrididNew(int id)
         {
-            Module1.cox(this.m_CYjkData_Wall, (uint)id);
+            Module1.SetGrididNew_Wall(this.m_CYjkData_Wall, (uint)id);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetSloping(bool b)
         {
-            Module1.coy(this.m_CYjkData_Wall, b ? 1 : 0);
+            Module1.SetSloping_Wall(this.m_CYjkData_Wall, b ? 1 : 0);
         }
 
         /// <summary>

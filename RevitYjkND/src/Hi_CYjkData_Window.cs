@@ -18,7 +18,7 @@ namespace RevitYjkND
         }
         public unsafe void SetdefID(int defid)
         {
-            Module1.cjb((CYjkData_App*)this.m_CYjkData_Window, defid);
+            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Window, defid);
         }
         /// <summary>
         /// Reads back the value written by SetdefID through the shared application-record entry
@@ -26,36 +26,36 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetdefID()
         {
-            int num = Module1.cja((CYjkData_App*)this.m_CYjkData_Window);
+            int num = Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Window);
             return num;
         }
         public unsafe int GetID()
         {
-            int num = Module1.bzo((CYjkData_Base*)this.m_CYjkData_Window);
+            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetGridID()
         {
-            int num = Module1.cdi(this.m_CYjkData_Window);
+            int num = Module1.GetGridID_Window(this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetEC()
         {
-            int num = Module1.cdj(this.m_CYjkData_Window);
+            int num = Module1.GetEC_Window(this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetEZ()
         {
-            int num = Module1.cdk(this.m_CYjkData_Window);
+            int num = Module1.GetEZ_Window(this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetDR()
         {
-            int num = Module1.cdl(this.m_CYjkData_Window);
+            int num = Module1.GetDR_Window(this.m_CYjkData_Window);
             return num;
         }
 
@@ -64,19 +64,19 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.cdm(this.m_CYjkData_Window);
+            int num = (int)Module1.GetGrididNew_Window(this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetFillerWallidNew()
         {
-            int num = (int)Module1.cdn(this.m_CYjkData_Window);
+            int num = (int)Module1.GetFillerWallidNew_Window(this.m_CYjkData_Window);
             return num;
         }
 
         public unsafe int GetFillerWallID()
         {
-            int num = Module1.cdo(this.m_CYjkData_Window);
+            int num = Module1.GetFillerWallID_Window(this.m_CYjkData_Window);
             return num;
         }
 
@@ -89,7 +89,7 @@ namespace RevitYjkND
         {
             Hi_CYjkData_FillerWall ptr = null;
             ptr = new Hi_CYjkData_FillerWall();
-            yjkND.CYjkData_FillerWall* pCYjkData_FillerWall = Module1.cdp(this.m_CYjkData_Window);
+            yjkND.CYjkData_FillerWall* pCYjkData_FillerWall = Module1.GetFillerWallPtr_Window(this.m_CYjkData_Window);
             ptr.Setvalue(pCYjkData_FillerWall);
             return ptr;
         }
@@ -98,29 +98,29 @@ namespace RevitYjkND
         {
             Hi_CYjkData_Grid ptr = null;
             ptr = new Hi_CYjkData_Grid();
-            CYjkData_Grid* pCYjkData_Grid = Module1.cdq(this.m_CYjkData_Window);
+            CYjkData_Grid* pCYjkData_Grid = Module1.GetGridPtr_Window(this.m_CYjkData_Window);
             ptr.Setvalue(pCYjkData_Grid);
             return ptr;
         }
 
         public unsafe void SetGridID(int n)
         {
-            Module1.cdr(this.m_CYjkData_Window, n);
+            Module1.SetGridID_Window(this.m_CYjkData_Window, n);
         }
 
         public unsafe void SetEC(int n)
         {
-            Module1.cds(this.m_CYjkData_Window, n);
+            Module1.SetEC_Window(this.m_CYjkData_Window, n);
         }
 
         public unsafe void SetEZ(int n)
         {
-            Module1.cdt(this.m_CYjkData_Window, n);
+            Module1.SetEZ_Window(this.m_CYjkData_Window, n);
         }
 
         public unsafe void SetDR(int n)
         {
-            Module1.cdu(this.m_CYjkData_Window, n);
+            Module1.SetDR_Window(this.m_CYjkData_Window, n);
         }
 
         /// <summary>
@@ -128,12 +128,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetGrididNew(int id)
         {
-            Module1.cdv(this.m_CYjkData_Window, (uint) id);
+            Module1.SetGrididNew_Window(this.m_CYjkData_Window, (uint) id);
         }
 
         public unsafe void SetFillerWallidNew(int id)
         {
-            Module1.cdw(this.m_CYjkData_Window, (uint) id);
+            Module1.SetFillerWallidNew_Window(this.m_CYjkData_Window, (uint) id);
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetFillerWallID(int id)
         {
-            Module1.cdx(this.m_CYjkData_Window, id);
+            Module1.SetFillerWallID_Window(this.m_CYjkData_Window, id);
         }
 
         /// <summary>
@@ -158,12 +158,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe double GetLocDst(double dst)
         {
-            double num = Module1.cdy(this.m_CYjkData_Window, dst);
+            double num = Module1.GetLocDst_Window(this.m_CYjkData_Window, dst);
             return num;
         }
         public unsafe double GetB()
         {
-            double num = Module1.cdz(this.m_CYjkData_Window);
+            double num = Module1.GetB_Window(this.m_CYjkData_Window);
             return num;
         }
     }
