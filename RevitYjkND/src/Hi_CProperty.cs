@@ -23,8 +23,7 @@ namespace RevitYjkND
         public unsafe CProperty* getValue()
         {
             // Returns the stored pointer, which is null until SetValue has been called.
-            CProperty* value = m_CProperty;
-            return value;
+            return m_CProperty;
         }
     }
 }

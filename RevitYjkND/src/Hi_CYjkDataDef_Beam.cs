@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Beam* m_CYjkDataDef_Beam;
         public unsafe CYjkDataDef_Beam* getValue()
         {
-            CYjkDataDef_Beam* value = m_CYjkDataDef_Beam;
-            return value;
+            return m_CYjkDataDef_Beam;
         }
         public unsafe void Setvalue(CYjkDataDef_Beam* mCYjkDataDef_Beam)
         {
@@ -28,8 +27,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Beam);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Beam);
         }
 
     }

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_BeamJG* m_CYjkDataDef_BeamJG;
         public unsafe CYjkDataDef_BeamJG* getValue()
         {
-            CYjkDataDef_BeamJG* value = m_CYjkDataDef_BeamJG;
-            return value;
+            return m_CYjkDataDef_BeamJG;
         }
         public unsafe void Setvalue(CYjkDataDef_BeamJG* mCYjkDataDef_BeamJG)
         {

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Brace* m_CYjkDataDef_Brace;
         public unsafe CYjkDataDef_Brace* getValue()
         {
-            CYjkDataDef_Brace* value = m_CYjkDataDef_Brace;
-            return value;
+            return m_CYjkDataDef_Brace;
         }
         public unsafe void Setvalue(CYjkDataDef_Brace* mCYjkDataDef_Brace)
         {
@@ -28,8 +27,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Brace);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Brace);
         }
     }
 }

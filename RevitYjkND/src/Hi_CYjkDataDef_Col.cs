@@ -14,8 +14,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Col* m_CYjkDataDef_Col;
         public unsafe CYjkDataDef_Col* getValue()
         {
-            CYjkDataDef_Col* value = m_CYjkDataDef_Col;
-            return value;
+            return m_CYjkDataDef_Col;
         }
         public unsafe void Setvalue(CYjkDataDef_Col* mCYjkDataDef_Col)
         {
@@ -32,14 +31,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Col);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Col);
         }
         public unsafe Boolean IsSteelSec()
         {
             // The native call returns an int; any nonzero value counts as true.
-            bool flag = Module1.CYjkDataDef_Col_IsSteelSec(m_CYjkDataDef_Col) != 0;
-            return flag;
+            return Module1.CYjkDataDef_Col_IsSteelSec(m_CYjkDataDef_Col) != 0;
         }
         public unsafe void setID(int id)
         {

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_ColCap* m_CYjkDataDef_ColCap;
         public unsafe CYjkDataDef_ColCap* getValue()
         {
-            CYjkDataDef_ColCap* value = m_CYjkDataDef_ColCap;
-            return value;
+            return m_CYjkDataDef_ColCap;
         }
         public unsafe void Setvalue( CYjkDataDef_ColCap* mCYjkDataDef_ColCap)
         {
@@ -28,8 +27,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_ColCap);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_ColCap);
         }
     }
 }

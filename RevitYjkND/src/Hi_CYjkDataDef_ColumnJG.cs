@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_ColumnJG* m_CYjkDataDef_ColumnJG;
         public unsafe CYjkDataDef_ColumnJG* getValue()
         {
-            CYjkDataDef_ColumnJG* value = m_CYjkDataDef_ColumnJG;
-            return value;
+            return m_CYjkDataDef_ColumnJG;
         }
         public unsafe void Setvalue( CYjkDataDef_ColumnJG* mCYjkDataDef_ColumnJG)
         {

@@ -12,8 +12,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_FillWall* m_CYjkDataDef_FillWall;
         public unsafe CYjkDataDef_FillWall* getValue()
         {
-            CYjkDataDef_FillWall* value = m_CYjkDataDef_FillWall;
-            return value;
+            return m_CYjkDataDef_FillWall;
         }
         public unsafe void Setvalue( CYjkDataDef_FillWall* mCYjkDataDef_FillWall)
         {
@@ -30,43 +29,35 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetRongZhong()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetRongZhong(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetRongZhong(m_CYjkDataDef_FillWall);
         }
         public unsafe int GetM()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetM(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetM(m_CYjkDataDef_FillWall);
         }
         public unsafe int GetThick()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetThick(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetThick(m_CYjkDataDef_FillWall);
         }
         public unsafe int GetHeight()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetHeight(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetHeight(m_CYjkDataDef_FillWall);
         }
         public unsafe int GetFuncType()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetFuncType(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetFuncType(m_CYjkDataDef_FillWall);
         }
         public unsafe int GetKZJ()
         {
-            int num = Module1.CYjkDataDef_FillWall_GetKZJ(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetKZJ(m_CYjkDataDef_FillWall);
         }
         public unsafe double GetE()
         {
-            double num = Module1.CYjkDataDef_FillWall_GetE(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetE(m_CYjkDataDef_FillWall);
         }
         public unsafe double GetU()
         {
-            double num = Module1.CYjkDataDef_FillWall_GetU(m_CYjkDataDef_FillWall);
-            return num;
+            return Module1.CYjkDataDef_FillWall_GetU(m_CYjkDataDef_FillWall);
         }
 
         public unsafe void SetRongZhong(int n)

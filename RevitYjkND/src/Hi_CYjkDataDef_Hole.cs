@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Hole* m_CYjkDataDef_Hole;
         public unsafe CYjkDataDef_Hole* getValue()
         {
-            CYjkDataDef_Hole* value = m_CYjkDataDef_Hole;
-            return value;
+            return m_CYjkDataDef_Hole;
         }
         public unsafe void Setvalue(CYjkDataDef_Hole* mCYjkDataDef_Hole)
         {
@@ -28,8 +27,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Hole);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Hole);
         }
     }
 }

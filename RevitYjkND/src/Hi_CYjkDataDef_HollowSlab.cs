@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_HollowSlab* m_CYjkDataDef_HollowSlab;
         public unsafe CYjkDataDef_HollowSlab* getValue()
         {
-            CYjkDataDef_HollowSlab* value = m_CYjkDataDef_HollowSlab;
-            return value;
+            return m_CYjkDataDef_HollowSlab;
         }
         public unsafe void Setvalue( CYjkDataDef_HollowSlab* mCYjkDataDef_HollowSlab)
         {

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Load* m_CYjkDataDef_Load;
         public unsafe CYjkDataDef_Load* getValue()
         {
-            CYjkDataDef_Load* value = m_CYjkDataDef_Load;
-            return value;
+            return m_CYjkDataDef_Load;
         }
         public unsafe void Setvalue(CYjkDataDef_Load* mCYjkDataDef_Load)
         {
@@ -26,8 +25,7 @@ namespace RevitYjkND
         public unsafe bool MirrorDef(double dSumL, bool bChangeGrid)
         {
             // The bool is sent as 1 or 0, and any nonzero result is read as success.
-            bool flag = Module1.CYjkDataDef_Load_MirrorDef(m_CYjkDataDef_Load, dSumL, bChangeGrid ? 1 : 0) != 0;
-            return flag;
+            return Module1.CYjkDataDef_Load_MirrorDef(m_CYjkDataDef_Load, dSumL, bChangeGrid ? 1 : 0) != 0;
         }
 
     }

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_LoadGK* m_CYjkDataDef_LoadGK;
         public unsafe CYjkDataDef_LoadGK* getValue()
         {
-            CYjkDataDef_LoadGK* value = m_CYjkDataDef_LoadGK;
-            return value;
+            return m_CYjkDataDef_LoadGK;
         }
         public unsafe void Setvalue( CYjkDataDef_LoadGK* mCYjkDataDef_LoadGK)
         {

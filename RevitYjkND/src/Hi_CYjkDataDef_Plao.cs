@@ -12,8 +12,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Plao* m_CYjkDataDef_Plao;
         public unsafe CYjkDataDef_Plao* getValue()
         {
-            CYjkDataDef_Plao* value = m_CYjkDataDef_Plao;
-            return value;
+            return m_CYjkDataDef_Plao;
         }
         public unsafe void Setvalue(CYjkDataDef_Plao* mCYjkDataDef_Plao)
         {

@@ -12,8 +12,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Stair* m_CYjkDataDef_Stair;
         public unsafe CYjkDataDef_Stair* getValue()
         {
-            CYjkDataDef_Stair* value = m_CYjkDataDef_Stair;
-            return value;
+            return m_CYjkDataDef_Stair;
         }
         public unsafe void Setvalue( CYjkDataDef_Stair* mCYjkDataDef_Stair)
         {
@@ -26,14 +25,12 @@ namespace RevitYjkND
         }
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Stair);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Stair);
         }
         public unsafe int GetidNew()
         {
             // The unsigned new ID wraps to a negative int above int.MaxValue.
-            int num = (int) Module1.CYjkData_Base_GetidNew((CYjkData_Base*)m_CYjkDataDef_Stair);
-            return num;
+            return (int) Module1.CYjkData_Base_GetidNew((CYjkData_Base*)m_CYjkDataDef_Stair);
         }
         public unsafe void SetID(int nId)
         {

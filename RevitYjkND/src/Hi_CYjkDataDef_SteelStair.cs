@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_SteelStair* m_CYjkDataDef_SteelStair;
         public unsafe CYjkDataDef_SteelStair* getValue()
         {
-            CYjkDataDef_SteelStair* value = m_CYjkDataDef_SteelStair;
-            return value;
+            return m_CYjkDataDef_SteelStair;
         }
         public unsafe void Setvalue( CYjkDataDef_SteelStair* mCYjkDataDef_SteelStair)
         {

@@ -12,8 +12,7 @@ namespace RevitYjkND
 
         public unsafe CYjkDataDef_Wall* getValue()
         {
-            CYjkDataDef_Wall* value = m_CYjkDataDef_Wall;
-            return value;
+            return m_CYjkDataDef_Wall;
         }
         public unsafe void Setvalue(CYjkDataDef_Wall* mCYjkDataDef_Wall)
         {
@@ -29,8 +28,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Wall);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Wall);
         }
         public unsafe void SetK(int k)
         {

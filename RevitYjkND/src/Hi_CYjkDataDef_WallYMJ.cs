@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_WallYMJ* m_CYjkDataDef_WallYMJ;
         public unsafe CYjkDataDef_WallYMJ* getValue()
         {
-            CYjkDataDef_WallYMJ* value = m_CYjkDataDef_WallYMJ;
-            return value;
+            return m_CYjkDataDef_WallYMJ;
         }
         public unsafe void Setvalue( CYjkDataDef_WallYMJ* mCYjkDataDef_WallYMJ)
         {

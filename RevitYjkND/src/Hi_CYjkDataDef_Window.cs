@@ -13,8 +13,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_Window* m_CYjkDataDef_Window;
         public unsafe CYjkDataDef_Window* getValue()
         {
-            CYjkDataDef_Window* value = m_CYjkDataDef_Window;
-            return value; 
+            return m_CYjkDataDef_Window; 
         }
         public unsafe void Setvalue(CYjkDataDef_Window* mCYjkDataDef_Window)
         {
@@ -30,8 +29,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_Window);
         }
         /// <summary>
         /// Returns the raw native int rather than a bool, so callers must test it against zero
@@ -39,49 +37,41 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int IsOut()
         {
-            int num = Module1.CYjkDataDef_Window_IsOut(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_IsOut(m_CYjkDataDef_Window);
         }
         public unsafe int GetB()
         {
-            int num = Module1.CYjkDataDef_Window_GetB(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetB(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetH()
         {
-            int num = Module1.CYjkDataDef_Window_GetH(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetH(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetOutLT()
         {
-            int num = Module1.CYjkDataDef_Window_GetOutLT(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetOutLT(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetOutLB()
         {
-            int num = Module1.CYjkDataDef_Window_GetOutLB(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetOutLB(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetBWT()
         {
-            int num = Module1.CYjkDataDef_Window_GetBWT(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetBWT(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetBWB()
         {
-            int num = Module1.CYjkDataDef_Window_GetBWB(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetBWB(m_CYjkDataDef_Window);
 
         }
         public unsafe int GetHW()
         {
-            int num = Module1.CYjkDataDef_Window_GetHW(m_CYjkDataDef_Window);
-            return num;
+            return Module1.CYjkDataDef_Window_GetHW(m_CYjkDataDef_Window);
         }
         /// <summary>
         /// SetK has no matching getter in this wrapper.

@@ -12,8 +12,7 @@ namespace RevitYjkND
         private unsafe CYjkDataDef_YMJ* m_CYjkDataDef_YMJ;
         public unsafe CYjkDataDef_YMJ* getValue()
         {
-            CYjkDataDef_YMJ* value = m_CYjkDataDef_YMJ;
-            return value;
+            return m_CYjkDataDef_YMJ;
         }
         public unsafe void Setvalue(CYjkDataDef_YMJ* mCYjkDataDef_YMJ)
         {

@@ -21,8 +21,7 @@ namespace RevitYjkND
         }
         public unsafe int GetDefID()
         {
-            int num = Module1.Sjxx_GetDefID(m_CYjkData_App);
-            return num;
+            return Module1.Sjxx_GetDefID(m_CYjkData_App);
         }
         public unsafe void SetDefID(int nID)
         {
@@ -30,8 +29,7 @@ namespace RevitYjkND
         }
         public unsafe int GetDefidNew()
         {
-            int num = (int)Module1.Sjxx_GetDefidNew(m_CYjkData_App);
-            return num;
+            return (int)Module1.Sjxx_GetDefidNew(m_CYjkData_App);
         }
         public unsafe void SetDefidNew(int id)
         {

@@ -11,8 +11,7 @@ namespace RevitYjkND
         private unsafe CYjkData_App_Base* m_CYjkData_App_Base;
         public unsafe CYjkData_App_Base* getValue()
         {
-            CYjkData_App_Base* value = m_CYjkData_App_Base;
-            return value;
+            return m_CYjkData_App_Base;
         }
         public unsafe void setValue(CYjkData_App_Base* cdef)
         {
@@ -34,8 +33,7 @@ namespace RevitYjkND
         public unsafe int GetLayeridNew()
         {
             // The native layer ID is unsigned; values above int.MaxValue come back negative.
-            int num = (int)Module1.Sjxx_GetLayeridNew(m_CYjkData_App_Base);
-            return num;
+            return (int)Module1.Sjxx_GetLayeridNew(m_CYjkData_App_Base);
         }
         public unsafe void SetLayeridNew(int idLayer)
         {

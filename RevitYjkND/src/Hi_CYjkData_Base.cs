@@ -12,8 +12,7 @@ namespace RevitYjkND
         private unsafe CYjkData_Base* m_CYjkData_Base;
         public unsafe CYjkData_Base* getValue()
         {
-            CYjkData_Base* value = m_CYjkData_Base;
-            return value;
+            return m_CYjkData_Base;
         }
 
         public unsafe void Setvalue(CYjkData_Base* mCYjkData_Base)
@@ -34,21 +33,18 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID(m_CYjkData_Base);
-            return num;
+            return Module1.CYjkData_Base_GetID(m_CYjkData_Base);
         }
         public unsafe int GetidNew()
         {
             // The native new ID is unsigned; values above int.MaxValue wrap to negative numbers
             // here.
-            int num = (int)Module1.CYjkData_Base_GetidNew(m_CYjkData_Base);
-            return num;
+            return (int)Module1.CYjkData_Base_GetidNew(m_CYjkData_Base);
         }
         //获取属性数量
         public unsafe int GetPropertyCnt()
         {
-            int num = Module1.Sjxx_GetPropertyCnt(m_CYjkData_Base);
-            return num;
+            return Module1.Sjxx_GetPropertyCnt(m_CYjkData_Base);
         }
         //清空属性
         public unsafe void ClearProperty()

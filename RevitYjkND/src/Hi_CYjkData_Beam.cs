@@ -35,31 +35,26 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Beam);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Beam);
         }
         
         public unsafe int GetEZ1()
         {
-            int num = Module1.GetEZ1_Beam(this.m_CYjkData_Beam);
-            return num;
+            return Module1.GetEZ1_Beam(this.m_CYjkData_Beam);
         }
 
         public unsafe int GetEZ2()
         {
-            int num = Module1.GetEZ2_Beam(this.m_CYjkData_Beam);
-            return num;
+            return Module1.GetEZ2_Beam(this.m_CYjkData_Beam);
         }
         public unsafe int GetEA()
         {
-            int num = Module1.GetEA_Beam(this.m_CYjkData_Beam);
-            return num;
+            return Module1.GetEA_Beam(this.m_CYjkData_Beam);
         }
 
         public unsafe int GetGridID()
         {
-            int num = Module1.GetGridID_Beam(this.m_CYjkData_Beam);
-            return num;
+            return Module1.GetGridID_Beam(this.m_CYjkData_Beam);
         }
 
         /// <summary>
@@ -68,19 +63,16 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.GetGrididNew_Beam(this.m_CYjkData_Beam);
-            return num;
+            return (int)Module1.GetGrididNew_Beam(this.m_CYjkData_Beam);
         }
 
         public unsafe int GetJGidNew()
         {
-            int num = (int)Module1.GetJGidNew_Beam(this.m_CYjkData_Beam);
-            return num;
+            return (int)Module1.GetJGidNew_Beam(this.m_CYjkData_Beam);
         }
         public unsafe double GetAG()
         {
-            double num = Module1.GetAG_Beam(this.m_CYjkData_Beam);
-            return num;
+            return Module1.GetAG_Beam(this.m_CYjkData_Beam);
         }
 
         /// <summary>
@@ -89,8 +81,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetBeamYidNewByIdx(int nIdx)
         {
-            int num = (int)Module1.GetBeamYidNewByIdx_Beam(this.m_CYjkData_Beam, nIdx);
-            return num;
+            return (int)Module1.GetBeamYidNewByIdx_Beam(this.m_CYjkData_Beam, nIdx);
         }
         /// <summary>
         /// Each call creates a new Grid wrapper, so two calls give two distinct objects over the

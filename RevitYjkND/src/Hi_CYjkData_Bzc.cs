@@ -49,8 +49,7 @@ namespace RevitYjkND
         /// </summary>
         public int GetID()
         {
-            int a = NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Bzc);
-            return a;
+            return NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Bzc);
         }
         /// <summary>
         /// A null pGlobal throws NullReferenceException before the native call. The returned

@@ -17,8 +17,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe CYjkData_Def* getValue()
         {
-            CYjkData_Def* value = m_CYjkData_Def;
-            return value;
+            return m_CYjkData_Def;
         }
         public unsafe void setValue(CYjkData_Def* cdef)
         {

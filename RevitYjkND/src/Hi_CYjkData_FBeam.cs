@@ -21,8 +21,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.GetGrididNew_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return (int)Module1.GetGrididNew_FBeam(this.m_CYjkData_FBeam);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace RevitYjkND
         
         public unsafe int GetEc()
         {
-            int num = Module1.GetEc_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetEc_FBeam(this.m_CYjkData_FBeam);
         }
 
         /// <summary>
@@ -44,68 +42,57 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetIsBGAbs()
         {
-            int num = Module1.GetIsBGAbs_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetIsBGAbs_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe int GetMarkCho()
         {
-            int num = Module1.GetMarkCho_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetMarkCho_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetTop()
         {
-            double num = Module1.GetTop_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetTop_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetBotElevat()
         {
-            double num = Module1.GetBotElevat_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetBotElevat_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetPadd()
         {
-            double num = Module1.GetPadd_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetPadd_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetFk()
         {
-            double num = Module1.GetFk_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetFk_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetAmb()
         {
-            double num = Module1.GetAmb_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetAmb_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetAmd()
         {
-            double num = Module1.GetAmd_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetAmd_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetFk_dd()
         {
-            double num = Module1.GetFk_dd_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetFk_dd_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetHsoil_dd()
         {
-            double num = Module1.GetHsoil_dd_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetHsoil_dd_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe double GetRigidity()
         {
-            double num = Module1.GetRigidity_FBeam(this.m_CYjkData_FBeam);
-            return num;
+            return Module1.GetRigidity_FBeam(this.m_CYjkData_FBeam);
         }
 
         public unsafe void SetEc(int n)

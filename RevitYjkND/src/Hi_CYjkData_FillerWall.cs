@@ -27,8 +27,7 @@ namespace RevitYjkND
         }
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_FillerWall);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_FillerWall);
         }
         
         /// <summary>

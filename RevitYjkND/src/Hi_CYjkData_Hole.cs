@@ -32,8 +32,7 @@ namespace RevitYjkND
         }
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Hole);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Hole);
         }
         
         /// <summary>
@@ -41,44 +40,37 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetNodeidNew()
         {
-            int num = (int)Module1.GetNodeidNew_Hole(this.m_CYjkData_Hole);
-            return num;
+            return (int)Module1.GetNodeidNew_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe int GetSlabidNew()
         {
-            int num = (int)Module1.GetSlabidNew_Hole(this.m_CYjkData_Hole);
-            return num;
+            return (int)Module1.GetSlabidNew_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe int GetNodeID()
         {
-            int num = Module1.GetNodeID_Hole(this.m_CYjkData_Hole);
-            return num;
+            return Module1.GetNodeID_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe int GetSlabID()
         {
-            int num = Module1.GetSlabID_Hole(this.m_CYjkData_Hole);
-            return num;
+            return Module1.GetSlabID_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe int GetEX()
         {
-            int num = Module1.GetEX_Hole(this.m_CYjkData_Hole);
-            return num;
+            return Module1.GetEX_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe int GetEY()
         {
-            int num = Module1.GetEY_Hole(this.m_CYjkData_Hole);
-            return num;
+            return Module1.GetEY_Hole(this.m_CYjkData_Hole);
         }
 
         public unsafe double GetAG()
         {
-            double num = Module1.GetAG_Hole(this.m_CYjkData_Hole);
-            return num;
+            return Module1.GetAG_Hole(this.m_CYjkData_Hole);
         }
         
         /// <summary>

@@ -18,20 +18,17 @@ namespace RevitYjkND
         
         public unsafe double GetRadian()
         {
-            double num = Module1.GetRadian_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetRadian_Pile(this.m_CYjkData_Pile);
         }
 
         public unsafe int GetNIK()
         {
-            int num = Module1.GetNIK_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetNIK_Pile(this.m_CYjkData_Pile);
         }
 
         public unsafe double GetKn()
         {
-            double num = Module1.GetKn_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetKn_Pile(this.m_CYjkData_Pile);
         }
 
         /// <summary>
@@ -40,20 +37,17 @@ namespace RevitYjkND
         /// </summary>
         public unsafe double GetKm()
         {
-            double num = Module1.GetKm_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetKm_Pile(this.m_CYjkData_Pile);
         }
 
         public unsafe double GetKt()
         {
-            double num = Module1.GetKt_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetKt_Pile(this.m_CYjkData_Pile);
         }
 
         public unsafe double GetPileL()
         {
-            double num = Module1.GetPileL_Pile(this.m_CYjkData_Pile);
-            return num;
+            return Module1.GetPileL_Pile(this.m_CYjkData_Pile);
         }
 
         /// <summary>

@@ -19,62 +19,52 @@ namespace RevitYjkND
 
         public unsafe int GetGridID()
         {
-            int num = Module1.GetGridID_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetGridID_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetEC()
         {
-            int num = Module1.GetEC_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetEC_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetEZ()
         {
-            int num = Module1.GetEZ_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetEZ_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetDR()
         {
-            int num = Module1.GetDR_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetDR_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetSubKind()
         {
-            int num = Module1.GetSubKind_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetSubKind_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetArrageSteelAng()
         {
-            int num = Module1.GetArrageSteelAng_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetArrageSteelAng_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetSteelSlabDefID()
         {
-            int num = Module1.GetSteelSlabDefID_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetSteelSlabDefID_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe double GetConcreteW()
         {
-            double num = Module1.GetConcreteW_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetConcreteW_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe double GetWorkLoad()
         {
-            double num = Module1.GetWorkLoad_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetWorkLoad_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe double GetThick()
         {
-            double num = Module1.GetThick_Plao(this.m_CYjkData_Plao);
-            return num;
+            return Module1.GetThick_Plao(this.m_CYjkData_Plao);
         }
         
         /// <summary>
@@ -83,14 +73,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.GetGrididNew_Plao(this.m_CYjkData_Plao);
-            return num;
+            return (int)Module1.GetGrididNew_Plao(this.m_CYjkData_Plao);
         }
 
         public unsafe int GetSteelSlabDefidNew()
         {
-            int num = (int)Module1.GetSteelSlabDefidNew_Plao(this.m_CYjkData_Plao);
-            return num;
+            return (int)Module1.GetSteelSlabDefidNew_Plao(this.m_CYjkData_Plao);
         }
 
         /// <summary>

@@ -40,43 +40,35 @@ namespace RevitYjkND
         /// </summary>
         public int GetMark()
         {
-            int position = NativeMethods.getMark(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getMark(m_CYjkData_Raft);
         }
         public int GetCeng()
         {
-            int position = NativeMethods.getCeng(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getCeng(m_CYjkData_Raft);
         }
         public int GetMainRaftId()
         {
-            int position = NativeMethods.getMainRaftId(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getMainRaftId(m_CYjkData_Raft);
         }
         public int GetThick()
         {
-            int position = NativeMethods.getThick(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getThick(m_CYjkData_Raft);
         }
         public int GetDire()
         {
-            int position = NativeMethods.getDir(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getDir(m_CYjkData_Raft);
         }
         public int GetIsBGAbs()
         {
-            int position = NativeMethods.getBGAbsFlag(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getBGAbsFlag(m_CYjkData_Raft);
         }
         public int GetOutB()
         {
-            int position = NativeMethods.getoutB(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getoutB(m_CYjkData_Raft);
         }
         public int GetBotH()
         {
-            int position = NativeMethods.getbotH(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getbotH(m_CYjkData_Raft);
         }
         /// <summary>
         /// These are the floating-point raft properties, read the same way as the integer ones
@@ -84,58 +76,47 @@ namespace RevitYjkND
         /// </summary>
         public double GetBotElevat()
         {
-            double position = NativeMethods.getbotElevate(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getbotElevate(m_CYjkData_Raft);
         }
         public double GetEndH()
         {
-            double position = NativeMethods.getendH(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getendH(m_CYjkData_Raft);
         }
         public double GetB_H()
         {
-            double position = NativeMethods.getb_h(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getb_h(m_CYjkData_Raft);
         }
         public double GetFk()
         {
-            double position = NativeMethods.getfk(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getfk(m_CYjkData_Raft);
         }
         public double GetAmb()
         {
-            double position = NativeMethods.getamb(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getamb(m_CYjkData_Raft);
         }
         public double GetAmd()
         {
-            double position = NativeMethods.getamd(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getamd(m_CYjkData_Raft);
         }
         public double GetPadd()
         {
-            double position = NativeMethods.getpadd(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getpadd(m_CYjkData_Raft);
         }
         public double GetPadd_os()
         {
-            double position = NativeMethods.getpadd_os(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getpadd_os(m_CYjkData_Raft);
         }
         public double GetFLD()
         {
-            double position = NativeMethods.getfld(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getfld(m_CYjkData_Raft);
         }
         public double GetFLL()
         {
-            double position = NativeMethods.getfll(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getfll(m_CYjkData_Raft);
         }
         public double GetRigidity()
         {
-            double position = NativeMethods.getrigidity(m_CYjkData_Raft);
-            return position;
+            return NativeMethods.getrigidity(m_CYjkData_Raft);
         }
         ///////////////SET//////////////////////////////
         public void SetMark(int n)

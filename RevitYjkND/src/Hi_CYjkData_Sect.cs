@@ -17,8 +17,7 @@ namespace RevitYjkND
         public int shape()
         {
             //截面形状
-            int n = (*m_struColumnSect).shape;
-            return n;
+            return (*m_struColumnSect).shape;
         }
     }
 }

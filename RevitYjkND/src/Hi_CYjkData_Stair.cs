@@ -19,14 +19,12 @@ namespace RevitYjkND
         
         public unsafe int GetSlabID()
         {
-            int num = Module1.GetSlabID_Stair(this.m_CYjkData_Stair);
-            return num;
+            return Module1.GetSlabID_Stair(this.m_CYjkData_Stair);
         }
 
         public unsafe int GetStartNodeNO()
         {
-            int num = Module1.GetStartNodeNO_Stair(this.m_CYjkData_Stair);
-            return num;
+            return Module1.GetStartNodeNO_Stair(this.m_CYjkData_Stair);
         }
 
         /// <summary>
@@ -42,14 +40,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetSlabidNew()
         {
-            int num = (int)Module1.GetSlabidNew_Stair(this.m_CYjkData_Stair);
-            return num;
+            return (int)Module1.GetSlabidNew_Stair(this.m_CYjkData_Stair);
         }
         
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Stair);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Stair);
         }
 
         /// <summary>
@@ -58,20 +54,17 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetDefID()
         {
-            int num = Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Stair);
-            return num;
+            return Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Stair);
         }
 
         public unsafe int GetDefidNew()
         {
-            int num = (int)Module1.Sjxx_GetDefidNew((CYjkData_App*)this.m_CYjkData_Stair);
-            return num;
+            return (int)Module1.Sjxx_GetDefidNew((CYjkData_App*)this.m_CYjkData_Stair);
         }
 
         public unsafe int GetStartNodeID()
         {
-            int num = Module1.GetStartNodeID_Stair(this.m_CYjkData_Stair);
-            return num;
+            return Module1.GetStartNodeID_Stair(this.m_CYjkData_Stair);
         }
         
         public unsafe void SetDefID(int nID)

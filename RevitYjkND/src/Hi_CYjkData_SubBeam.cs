@@ -26,14 +26,12 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrid1idNew()
         {
-            int num = (int)Module1.GetGrid1idNew_SubBeam(this.m_CYjkData_SubBeam);
-            return num;
+            return (int)Module1.GetGrid1idNew_SubBeam(this.m_CYjkData_SubBeam);
         }
 
         public unsafe int GetGrid2idNew()
         {
-            int num = (int)Module1.GetGrid2idNew_SubBeam(this.m_CYjkData_SubBeam);
-            return num;
+            return (int)Module1.GetGrid2idNew_SubBeam(this.m_CYjkData_SubBeam);
         }
 
         /// <summary>

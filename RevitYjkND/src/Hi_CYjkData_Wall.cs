@@ -26,8 +26,7 @@ namespace RevitYjkND
 
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Wall);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Wall);
         }
 
         /// <summary>

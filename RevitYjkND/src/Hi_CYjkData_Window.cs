@@ -26,37 +26,31 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetdefID()
         {
-            int num = Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Window);
-            return num;
+            return Module1.Sjxx_GetDefID((CYjkData_App*)this.m_CYjkData_Window);
         }
         public unsafe int GetID()
         {
-            int num = Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Window);
-            return num;
+            return Module1.CYjkData_Base_GetID((CYjkData_Base*)this.m_CYjkData_Window);
         }
 
         public unsafe int GetGridID()
         {
-            int num = Module1.GetGridID_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetGridID_Window(this.m_CYjkData_Window);
         }
 
         public unsafe int GetEC()
         {
-            int num = Module1.GetEC_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetEC_Window(this.m_CYjkData_Window);
         }
 
         public unsafe int GetEZ()
         {
-            int num = Module1.GetEZ_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetEZ_Window(this.m_CYjkData_Window);
         }
 
         public unsafe int GetDR()
         {
-            int num = Module1.GetDR_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetDR_Window(this.m_CYjkData_Window);
         }
 
         /// <summary>
@@ -64,20 +58,17 @@ namespace RevitYjkND
         /// </summary>
         public unsafe int GetGrididNew()
         {
-            int num = (int)Module1.GetGrididNew_Window(this.m_CYjkData_Window);
-            return num;
+            return (int)Module1.GetGrididNew_Window(this.m_CYjkData_Window);
         }
 
         public unsafe int GetFillerWallidNew()
         {
-            int num = (int)Module1.GetFillerWallidNew_Window(this.m_CYjkData_Window);
-            return num;
+            return (int)Module1.GetFillerWallidNew_Window(this.m_CYjkData_Window);
         }
 
         public unsafe int GetFillerWallID()
         {
-            int num = Module1.GetFillerWallID_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetFillerWallID_Window(this.m_CYjkData_Window);
         }
 
         /// <summary>
@@ -149,8 +140,7 @@ namespace RevitYjkND
         /// </summary>
         public bool IsArchiWndr()
         {
-            bool flag = false;
-            return flag;
+            return false;
         }
 
         /// <summary>
@@ -158,13 +148,11 @@ namespace RevitYjkND
         /// </summary>
         public unsafe double GetLocDst(double dst)
         {
-            double num = Module1.GetLocDst_Window(this.m_CYjkData_Window, dst);
-            return num;
+            return Module1.GetLocDst_Window(this.m_CYjkData_Window, dst);
         }
         public unsafe double GetB()
         {
-            double num = Module1.GetB_Window(this.m_CYjkData_Window);
-            return num;
+            return Module1.GetB_Window(this.m_CYjkData_Window);
         }
     }
     

@@ -23,36 +23,30 @@ namespace RevitYjkND
         /// </summary>
         public int GetID()
         {
-            int nID = NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Zrc);
-            return nID;
+            return NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Zrc);
         }
         public int GetBzcID()
         {
-            int a = NativeMethods.getBzcID(m_CYjkData_Zrc);
-            return a;
+            return NativeMethods.getBzcID(m_CYjkData_Zrc);
         }
         public int GetHeight()
         {
-            int nHeight = NativeMethods.getHeight(m_CYjkData_Zrc);
-            return nHeight;
+            return NativeMethods.getHeight(m_CYjkData_Zrc);
         }
         public int GetLevel()
         {
-            int nLevel = NativeMethods.getLevel(m_CYjkData_Zrc);
-            return nLevel;
+            return NativeMethods.getLevel(m_CYjkData_Zrc);
         }
         /// <summary>
         /// The native id is unsigned and the cast keeps its bits, so 4294967295 comes back as -1.
         /// </summary>
         public int GetBzcidNew()
         {
-            int a = (int)NativeMethods.getBzcid_new(m_CYjkData_Zrc);
-            return a;
+            return (int)NativeMethods.getBzcid_new(m_CYjkData_Zrc);
         }
         public int GetLLReduce()
         {
-            int nLLReduce = NativeMethods.getLLReduce(m_CYjkData_Zrc);
-            return nLLReduce;
+            return NativeMethods.getLLReduce(m_CYjkData_Zrc);
         }
         public void SetBzcID(int n)
         {

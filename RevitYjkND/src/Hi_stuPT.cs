@@ -13,8 +13,7 @@ namespace RevitYjkND
         public unsafe ypPoint3D* getValue()
         {
             // Null until Setvalue has been called, so callers must set it before dereferencing.
-            ypPoint3D* value = m_ypPoint3D;
-            return value;
+            return m_ypPoint3D;
         }
         public unsafe void Setvalue(ypPoint3D* mypPoint3D)
         {

@@ -13,8 +13,7 @@ namespace RevitYjkND
         public unsafe ypVector3D* getValue()
         {
             // Null until Setvalue has been called, so callers must set it before dereferencing.
-            ypVector3D* value = m_ypVector3D;
-            return value;
+            return m_ypVector3D;
         }
         public unsafe void Setvalue(ypVector3D* mypVector3D)
         {

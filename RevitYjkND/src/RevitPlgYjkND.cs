@@ -70,15 +70,13 @@ namespace RevitYjkND
         {
         	// The cast treats the beam definition as a CYjkData_Base at the same address. This
         	// relies on the native type deriving from the base at offset zero.
-        	int buf = Module1.GetID((CYjkData_Base*)m_CYjkDataDef_BeamY);
-        	return buf;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkDataDef_BeamY);
         }
         public int GetidNew()
         {
         	// The native new ID is unsigned and is reinterpreted as int. Values above 2147483647
         	// come back negative, for example 4294967295 becomes -1.
-        	int buf = (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkDataDef_BeamY);
-        	return buf;
+        	return (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkDataDef_BeamY);
         }
     } 
     /// <summary>
@@ -123,33 +121,27 @@ namespace RevitYjkND
         }
         public int GetB()
         {
-        	int buf = Module1.GetB_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetB_FBeam(m_CYjkDataDef_FBeam);
         }
         public int GetH()
         {
-        	int buf = Module1.GetH_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetH_FBeam(m_CYjkDataDef_FBeam);
         }
         public int GetBb()
         {
-        	int buf = Module1.GetBb_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetBb_FBeam(m_CYjkDataDef_FBeam);
         }
         public int GetH1()
         {
-        	int buf = Module1.GetH1_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetH1_FBeam(m_CYjkDataDef_FBeam);
         }
         public int GetH2()
         {
-        	int buf = Module1.GetH2_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetH2_FBeam(m_CYjkDataDef_FBeam);
         }
         public int GetEc()
         {
-        	int buf = Module1.GetEc_FBeam(m_CYjkDataDef_FBeam);
-        	return buf;
+        	return Module1.GetEc_FBeam(m_CYjkDataDef_FBeam);
         }
         public void SetB(int nB)
         {
@@ -218,23 +210,11 @@ namespace RevitYjkND
             Setvalue(NativeMethods.newObject<CYjkDataDef_Pile>());
         }
         /// <summary>
-        /// Any nonzero native result counts as true, not only 1. The intermediate byte keeps the
-        /// result at exactly 0 or 1 before the comparison.
+        /// Any nonzero native result counts as true, not only 1.
         /// </summary>
         public bool IsAnchor()
         {
-        	bool hr = false;
-        	byte mbyte;
-        	if ( Module1.IsAnchor_Pile(m_CYjkDataDef_Pile)!= 0)
-        	{
-        		mbyte = 1;
-        	}
-        	else
-        	{
-        		mbyte = 0;
-        	}
-        	hr = (mbyte!= 0);
-        	return hr;
+        	return Module1.IsAnchor_Pile(m_CYjkDataDef_Pile) != 0;
         }
     }
     /// <summary>
@@ -267,21 +247,17 @@ namespace RevitYjkND
         {
         	Hi_CYjkData_Base hCYjkData_Base = null;
         	hCYjkData_Base = new Hi_CYjkData_Base();
-        	Hi_CYjkData_Base h3;
         	CYjkData_Base* buf = Module1.GetElementPtr_Load(m_CYjkData_Load);
         	hCYjkData_Base.Setvalue(buf);
-        	h3 = hCYjkData_Base;
-        	return h3;
+        	return hCYjkData_Base;
         }
         public int GetElementID()
         {
-        	int id = Module1.GetElementID_Load(m_CYjkData_Load);
-        	return id;
+        	return Module1.GetElementID_Load(m_CYjkData_Load);
         }
         public int GetLoadType()
         {
-        	int id = Module1.GetLoadType_Load(m_CYjkData_Load);
-        	return id;
+        	return Module1.GetLoadType_Load(m_CYjkData_Load);
         }
         /// <summary>
         /// The unsigned native ID is reinterpreted as int. This round-trips with SetElementidNew,
@@ -289,13 +265,11 @@ namespace RevitYjkND
         /// </summary>
         public int GetElementidNew()
         {
-        	int id = (int)Module1.GetElementIDNew_Load(m_CYjkData_Load);
-        	return id;
+        	return (int)Module1.GetElementIDNew_Load(m_CYjkData_Load);
         }
         public int GetNodeidNew()
         {
-        	int id = (int)Module1.GetNodeIDNew_Load(m_CYjkData_Load);
-        	return id;
+        	return (int)Module1.GetNodeIDNew_Load(m_CYjkData_Load);
         }
         /// <summary>
         /// The method name says FPara but it reads the native PStr-based ID. Both names refer to
@@ -303,8 +277,7 @@ namespace RevitYjkND
         /// </summary>
         public int GetIDByFPara()
         {
-        	int id = Module1.GetIDByPStr_Load(m_CYjkData_Load);
-        	return id;
+        	return Module1.GetIDByPStr_Load(m_CYjkData_Load);
         }
         public void SetElementID(int id)
         {
@@ -378,43 +351,35 @@ namespace RevitYjkND
         /// </summary>
         public int GetCh1idNew()
         {
-        	int id = (int)Module1.GetCh1idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetCh1idNew_Crane(m_CYjkData_Crane);
         }
         public int GetCh2idNew()
         {
-        	int id = (int)Module1.GetCh2idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetCh2idNew_Crane(m_CYjkData_Crane);
         }
         public int GetAx1idNew()
         {
-        	int id = (int)Module1.GetAx1idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetAx1idNew_Crane(m_CYjkData_Crane);
         }
         public int GetNd11idNew()
         {
-        	int id = (int)Module1.GetNd11idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetNd11idNew_Crane(m_CYjkData_Crane);
         }
         public int GetNd12idNew()
         {
-        	int id = (int)Module1.GetNd12idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetNd12idNew_Crane(m_CYjkData_Crane);
         }
         public int GetAx2idNew()
         {
-        	int id = (int)Module1.GetAx2idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetAx2idNew_Crane(m_CYjkData_Crane);
         }
         public int GetNd21idNew()
         {
-        	int id = (int)Module1.GetNd21idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetNd21idNew_Crane(m_CYjkData_Crane);
         }
         public int GetNd22idNew()
         {
-        	int id = (int)Module1.GetNd22idNew_Crane(m_CYjkData_Crane);
-        	return id;
+        	return (int)Module1.GetNd22idNew_Crane(m_CYjkData_Crane);
         }
         /// <summary>
         /// Float getters and setters pass values through unchanged, with no rounding or range check
@@ -422,78 +387,63 @@ namespace RevitYjkND
         /// </summary>
         public float GetEX1()
         {
-        	float f = Module1.GetEX1_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetEX1_Crane(m_CYjkData_Crane);
         }
         public float GetEX2()
         {
-        	float f = Module1.GetEX2_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetEX2_Crane(m_CYjkData_Crane);
         }
         public float GetHX()
         {
-        	float f = Module1.GetHX_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetHX_Crane(m_CYjkData_Crane);
         }
         public float GetF1()
         {
-        	float f = Module1.GetF1_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetF1_Crane(m_CYjkData_Crane);
         }
         public float GetF2()
         {
-        	float f = Module1.GetF2_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetF2_Crane(m_CYjkData_Crane);
         }
         public float GetEz()
         {
-        	float f = Module1.GetEz_Crane(m_CYjkData_Crane);
-        	return f;
+        	return Module1.GetEz_Crane(m_CYjkData_Crane);
         }
         public int GetIDCHNUM()
         {
-        	int id = Module1.GetIDCHNUM_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDCHNUM_Crane(m_CYjkData_Crane);
         }
         public int GetIDCH1()
         {
-        	int id = Module1.GetIDCH1_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDCH1_Crane(m_CYjkData_Crane);
         }
         public int GetIDCH2()
         {
-        	int id = Module1.GetIDCH2_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDCH2_Crane(m_CYjkData_Crane);
         }
         public int GetJAN1()
         {
-        	int id = Module1.GetJAN1_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetJAN1_Crane(m_CYjkData_Crane);
         }
         public int GetIDX11()
         {
-        	int id = Module1.GetIDX11_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDX11_Crane(m_CYjkData_Crane);
         }
         public int GetIDX12()
         {
-        	int id = Module1.GetIDX12_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDX12_Crane(m_CYjkData_Crane);
         }
         public int GetJAN2()
         {
-        	int id = Module1.GetJAN2_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetJAN2_Crane(m_CYjkData_Crane);
         }
         public int GetIDX21()
         {
-        	int id = Module1.GetIDX21_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDX21_Crane(m_CYjkData_Crane);
         }
         public int GetIDX22()
         {
-        	int id = Module1.GetIDX22_Crane(m_CYjkData_Crane);
-        	return id;
+        	return Module1.GetIDX22_Crane(m_CYjkData_Crane);
         }
         /// <summary>
         /// Negative IDs are not rejected; they are stored as large unsigned values through the
@@ -614,8 +564,7 @@ namespace RevitYjkND
         }
         public int GetId()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
         }
         /// <summary>
         /// Values above 2147483647 come back negative because of the cast from the unsigned native
@@ -623,91 +572,66 @@ namespace RevitYjkND
         /// </summary>
         public int GetidNew()
         {
-        	int id = (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkData_Slab);
-        	return id;
+        	return (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkData_Slab);
         }
         /// <summary>
         /// Any nonzero native flag maps to true.
         /// </summary>
         public bool IsHole()
         {
-        	bool hr = false;
-        	byte mbyte;
-        	if ( Module1.IsHole_Slab(m_CYjkData_Slab)!= 0)
-        	{
-        		mbyte = 1;
-        	}
-        	else
-        	{
-        		mbyte = 0;
-        	}
-        	hr = (mbyte!= 0);
-        	return hr;
+        	return Module1.IsHole_Slab(m_CYjkData_Slab) != 0;
         }
         public int GetCC()
         {
-        	int id = Module1.GetCC_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetCC_Slab(m_CYjkData_Slab);
         }
         public int GetThick()
         {
-        	int id = Module1.GetThick_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetThick_Slab(m_CYjkData_Slab);
         }
         public int GetTransWay()
         {
-        	int id = Module1.GetTransWay_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetTransWay_Slab(m_CYjkData_Slab);
         }
         public Double GetAng1()
         {
-        	double f = Module1.GetAng1_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetAng1_Slab(m_CYjkData_Slab);
         }
         public Double GetAng2()
         {
-        	double f = Module1.GetAng2_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetAng2_Slab(m_CYjkData_Slab);
         }
         public Double GetLive()
         {
-        	double f = Module1.GetLive_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetLive_Slab(m_CYjkData_Slab);
         }
         public Double GetDead()
         {
-        	double f = Module1.GetDead_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetDead_Slab(m_CYjkData_Slab);
         }
         public int GetShape()
         {
-        	int id = Module1.GetShape_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetShape_Slab(m_CYjkData_Slab);
         }
         public int GetYZBLX()
         {
-        	int id = Module1.GetYZBLX_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetYZBLX_Slab(m_CYjkData_Slab);
         }
         public int GetYZBID()
         {
-        	int id = Module1.GetYZBID_Slab(m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetYZBID_Slab(m_CYjkData_Slab);
         }
         public Double GetXc()
         {
-        	double f = Module1.GetXc_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetXc_Slab(m_CYjkData_Slab);
         }
         public Double GetYc()
         {
-        	double f = Module1.GetYc_Slab(m_CYjkData_Slab);
-        	return f;
+        	return Module1.GetYc_Slab(m_CYjkData_Slab);
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
         }
         public void SetThick(Integer n)
         {
@@ -770,18 +694,7 @@ namespace RevitYjkND
         /// </summary>
         public bool AppendHole(Integer idHole)
         {
-        	bool hr = false;
-        	byte mbyte;
-        	if ( Module1.AppendHole_Slab(m_CYjkData_Slab, (UInt32)idHole)!= 0)
-        	{
-        		mbyte = 1;
-        	}
-        	else
-        	{
-        		mbyte = 0;
-        	}
-        	hr = (mbyte!= 0);
-        	return hr;
+        	return Module1.AppendHole_Slab(m_CYjkData_Slab, (UInt32)idHole) != 0;
         }
         /// <summary>
         /// The four Clear methods act on the native slab right away. Data dropped on the native
@@ -855,18 +768,15 @@ namespace RevitYjkND
         /// </summary>
         public int IsSupport()
         {
-        	int id = Module1.IsSupport_Node(m_CYjkData_Node);
-        	return id;
+        	return Module1.IsSupport_Node(m_CYjkData_Node);
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Node);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Node);
         }
         public Double GetZ()
         {
-        	double f = Module1.GetZ_Node(m_CYjkData_Node);
-        	return f;
+        	return Module1.GetZ_Node(m_CYjkData_Node);
         }
         public void Set3D()
         {
@@ -907,8 +817,7 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Axis);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Axis);
         }
         /// <summary>
         /// Each call allocates a new wrapper around the native node pointer. A null native result
@@ -918,49 +827,32 @@ namespace RevitYjkND
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode1Ptr_Axis(m_CYjkData_Axis);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Node GetNode2Ptr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode2Ptr_Axis(m_CYjkData_Axis);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Node GetCenPtr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetCenPtr_Axis(m_CYjkData_Axis);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         /// <summary>
         /// Any nonzero native flag maps to true.
         /// </summary>
         public bool IsArc()
         {
-        	bool hr = false;
-        	byte mbyte;
-        	if ( Module1.IsArc_Axis(m_CYjkData_Axis)!= 0)
-        	{
-        		mbyte = 1;
-        	}
-        	else
-        	{
-        		mbyte = 0;
-        	}
-        	hr = (mbyte!= 0);
-        	return hr;
+        	return Module1.IsArc_Axis(m_CYjkData_Axis) != 0;
         }
         public void SetNode1ID(Integer nID)
         {
@@ -994,13 +886,11 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Grid);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Grid);
         }
         public Double GetRadius()
         {
-        	double d = Module1.GetRadius_Grid(m_CYjkData_Grid);
-        	return d;
+        	return Module1.GetRadius_Grid(m_CYjkData_Grid);
         }
         /// <summary>
         /// Returns a new wrapper on every call around the node the native grid currently
@@ -1010,41 +900,33 @@ namespace RevitYjkND
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode1Ptr_Grid(m_CYjkData_Grid);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Node GetNode2Ptr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode2Ptr_Grid(m_CYjkData_Grid);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Node GetCenNodePtr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetCenNodePtr_Grid(m_CYjkData_Grid);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Axis GetAxisPtr()
         {
         	Hi_CYjkData_Axis hCYjkData_Axis = null;
         	hCYjkData_Axis = new Hi_CYjkData_Axis();
-        	Hi_CYjkData_Axis h3;
         	CYjkData_Axis* buf = Module1.GetAxisPtr_Grid(m_CYjkData_Grid);
         	hCYjkData_Axis.Setvalue(buf);
-        	h3 = hCYjkData_Axis;
-        	return h3;
+        	return hCYjkData_Axis;
         }
         /// <summary>
         /// Returns a new Hi_CYjkDataDef_SlabY around the native definition pointer, which may be
@@ -1054,11 +936,9 @@ namespace RevitYjkND
         {
         	Hi_CYjkDataDef_SlabY hCYjkDataDef_SlabY = null;
         	hCYjkDataDef_SlabY = new Hi_CYjkDataDef_SlabY();
-        	Hi_CYjkDataDef_SlabY h3;
         	CYjkDataDef_SlabY* buf = Module1.GetSlabJYDefPtr_Grid(m_CYjkData_Grid);
         	hCYjkDataDef_SlabY.Setvalue(buf);
-        	h3 = hCYjkDataDef_SlabY;
-        	return h3;
+        	return hCYjkDataDef_SlabY;
         }
         public void SetNode1ID(Integer nID)
         {
@@ -1144,8 +1024,7 @@ namespace RevitYjkND
         }
         public int GetGJKind()
         {
-        	int id = Module1.GetGJKind_YZGJ(m_CYjkData_YZGJ);
-        	return id;
+        	return Module1.GetGJKind_YZGJ(m_CYjkData_YZGJ);
         }
         /// <summary>
         /// The unsigned native ID is reinterpreted as int and round-trips with SetGJidNew through
@@ -1153,8 +1032,7 @@ namespace RevitYjkND
         /// </summary>
         public int GetGJidNew()
         {
-        	int id = (int)Module1.GetGJIDNew_YZGJ(m_CYjkData_YZGJ);
-        	return id;
+        	return (int)Module1.GetGJIDNew_YZGJ(m_CYjkData_YZGJ);
         }
         public void SetGJKind(Integer n)
         {
@@ -1172,11 +1050,9 @@ namespace RevitYjkND
         {
         	Hi_CYjkData_Base hCYjkData_Base = null;
         	hCYjkData_Base = new Hi_CYjkData_Base();
-        	Hi_CYjkData_Base h3;
         	CYjkData_Base* buf = Module1.GetGJPtr_YZGJ(m_CYjkData_YZGJ);
         	hCYjkData_Base.Setvalue(buf);
-        	h3 = hCYjkData_Base;
-        	return h3;
+        	return hCYjkData_Base;
         }
     }
     /// <summary>
@@ -1205,28 +1081,23 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Brace);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Brace);
         }
         public Hi_CYjkData_Node GetNode1Ptr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode1Ptr_Brace(m_CYjkData_Brace);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         public Hi_CYjkData_Node GetNode2Ptr()
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNode2Ptr_Brace(m_CYjkData_Brace);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
     }
     /// <summary>
@@ -1255,13 +1126,11 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	int id = Module1.GetID((CYjkData_Base*)m_CYjkData_Column);
-        	return id;
+        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Column);
         }
         public int GetHeight()
         {
-        	int id = Module1.GetHeight_Column(m_CYjkData_Column);
-        	return id;
+        	return Module1.GetHeight_Column(m_CYjkData_Column);
         }
         /// <summary>
         /// Returns a new wrapper around the column's native node each call, possibly holding null.
@@ -1270,11 +1139,9 @@ namespace RevitYjkND
         {
         	Hi_CYjkData_Node hCYjkData_Node = null;
         	hCYjkData_Node = new Hi_CYjkData_Node();
-        	Hi_CYjkData_Node h3;
         	CYjkData_Node* buf = Module1.GetNodePtr_Column(m_CYjkData_Column);
         	hCYjkData_Node.Setvalue(buf);
-        	h3 = hCYjkData_Node;
-        	return h3;
+        	return hCYjkData_Node;
         }
         /// <summary>
         /// Leaves the LoadList array untouched, so its contents after the call are what the caller

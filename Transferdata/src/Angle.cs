@@ -42,8 +42,7 @@ namespace Transferdata
 
         public static implicit operator Angle(double dRad)
         {
-            Angle m_dAng = new Angle(dRad);
-            return m_dAng;
+            return new Angle(dRad);
         }
         /// <summary>
         /// A null Angle throws here rather than converting to zero.

@@ -286,8 +286,7 @@ namespace Transferdata
 
         Point3D ReturnRstPt()
         {
-            Point3D pnt = new Point3D(ptOutx, ptOuty, 0);
-            return pnt;
+            return new Point3D(ptOutx, ptOuty, 0);
         }
     }
 }

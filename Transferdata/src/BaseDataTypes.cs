@@ -88,16 +88,14 @@ namespace Transferdata
         {
             // Every operator returns a new instance and leaves both operands unmodified. A null
             // operand throws NullReferenceException.
-            Vector3D pt = new Vector3D(pt1.x + pt2.x, pt1.y + pt2.y, pt1.z + pt2.z);
-            return pt;
+            return new Vector3D(pt1.x + pt2.x, pt1.y + pt2.y, pt1.z + pt2.z);
         }
         /// <summary>
         /// 运算符重载 Vector3D结构变量取反
         /// </summary>
         public static Vector3D operator -(Vector3D pt)
         {
-            Vector3D pt1 = new Vector3D(-pt.x, -pt.y, -pt.z);
-            return pt1;
+            return new Vector3D(-pt.x, -pt.y, -pt.z);
         }
 
         /// <summary>
@@ -105,16 +103,14 @@ namespace Transferdata
         /// </summary>
         public static Vector3D operator -(Vector3D pt1, Vector3D pt2)
         {
-            Vector3D pt = new Vector3D(pt1.x - pt2.x, pt1.y - pt2.y, pt1.z - pt2.z);
-            return pt;
+            return new Vector3D(pt1.x - pt2.x, pt1.y - pt2.y, pt1.z - pt2.z);
         }
         /// <summary>
         /// 运算符重载 Vector3D和double类型数值相乘
         /// </summary>
         public static Vector3D operator *(Vector3D pt1, double dval)
         {
-            Vector3D pt = new Vector3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
-            return pt;
+            return new Vector3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
         }
         /// <summary>
         /// Mirrors the vector-times-scalar overload so that 2*v and v*2 both compile and give the
@@ -122,8 +118,7 @@ namespace Transferdata
         /// </summary>
         public static Vector3D operator *(double dval, Vector3D pt1)
         {
-            Vector3D pt = new Vector3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
-            return pt;
+            return new Vector3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
         }
         /// <summary>
         /// 运算符重载 Vector3D和非0类型double的相除
@@ -134,8 +129,7 @@ namespace Transferdata
             // callers must null-check the result. Tiny non-zero divisors still divide.
             if (dval == (double)0)
                 return null;
-            Vector3D pt1 = new Vector3D(pt.x / dval, pt.y / dval, pt.z / dval);
-            return pt1;
+            return new Vector3D(pt.x / dval, pt.y / dval, pt.z / dval);
         }
 
         /// <summary>

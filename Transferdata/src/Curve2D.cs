@@ -151,9 +151,7 @@ namespace Transferdata
             double dLen = 0;
             double dParam = 0;
 
-            Point3D ptFoot = GetFoot(pt, ref dLen, ref dParam);
-
-            return ptFoot;
+            return GetFoot(pt, ref dLen, ref dParam);
         }
 
 
@@ -208,8 +206,7 @@ namespace Transferdata
         {
             double ldParam1 = 0;
             double ldParam2 = 0;
-            bool rstbool = IsConnect(cvIn, ref ldParam1, ref ldParam2);
-            return rstbool;
+            return IsConnect(cvIn, ref ldParam1, ref ldParam2);
         }
 
 

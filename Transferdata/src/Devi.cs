@@ -45,16 +45,14 @@ namespace Transferdata
         }
         public static Devi Default()
         {
-            Devi devi = new Devi(1, 1, 0.000001);
-            return devi;
+            return new Devi(1, 1, 0.000001);
         }
 
 
         public static Devi ModelDefault()
         {
             // Sin(0.0871) is about 0.087, the sine of roughly 5 degrees.
-            Devi devi = new Devi(50, 50, Math.Sin(0.0871));
-            return devi;
+            return new Devi(50, 50, Math.Sin(0.0871));
         }
     }
 }

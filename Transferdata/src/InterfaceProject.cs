@@ -389,8 +389,7 @@ namespace Transferdata
         //返回赋值创建后的pt
         private Point3D ReturnRstPt()
         {
-            Point3D pt = new Point3D(ptOutx, ptOuty, 0);
-            return pt;
+            return new Point3D(ptOutx, ptOuty, 0);
         }
 
         //传入距离值 dParam，返回相对于当前线的有向距(平行于线的距离)和垂距（垂直于线的距离），其实就是准点

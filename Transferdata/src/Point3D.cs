@@ -29,39 +29,32 @@ namespace Transferdata
         /// </summary>
         public static Point3D operator +(Point3D pt1, Point3D pt2)
         {
-            Point3D pt = new Point3D(pt1.x + pt2.x, pt1.y + pt2.y, pt1.z + pt2.z);
-            return pt;
+            return new Point3D(pt1.x + pt2.x, pt1.y + pt2.y, pt1.z + pt2.z);
         }
 
         public static Point3D operator +(Point3D pt1, Vector3D pt2)
         {
-            Point3D pt = new Point3D(pt1.x + pt2.X, pt1.y + pt2.Y, pt1.z + pt2.Z);
-            return pt;
+            return new Point3D(pt1.x + pt2.X, pt1.y + pt2.Y, pt1.z + pt2.Z);
         }
 
         public static Point3D operator -(Point3D pt)
         {
-            Point3D pt2 = new Point3D(-pt.x, -pt.y, -pt.z);
-
-            return pt2;
+            return new Point3D(-pt.x, -pt.y, -pt.z);
         }
 
         public static Point3D operator -(Point3D pt1, Vector3D pt2)
         {
-            Point3D pt = new Point3D(pt1.x - pt2.X, pt1.y - pt2.Y, pt1.z - pt2.Z);
-            return pt;
+            return new Point3D(pt1.x - pt2.X, pt1.y - pt2.Y, pt1.z - pt2.Z);
         }
 
         public static Point3D operator *(Point3D pt1, double dval)
         {
-            Point3D pt = new Point3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
-            return pt;
+            return new Point3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
         }
 
         public static Point3D operator *(double dval, Point3D pt1)
         {
-            Point3D pt = new Point3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
-            return pt;
+            return new Point3D(pt1.x * dval, pt1.y * dval, pt1.z * dval);
         }
 
         public static Point3D operator /(Point3D pt, double dval)
@@ -70,9 +63,7 @@ namespace Transferdata
             // the result before use.
             if (dval == 0)
                 return null;
-            Point3D pt2 = new Point3D(pt.x / dval, pt.y / dval, pt.z / dval);
-
-            return pt2;
+            return new Point3D(pt.x / dval, pt.y / dval, pt.z / dval);
         }
 
         public double X { get => x;}
@@ -97,8 +88,7 @@ namespace Transferdata
         /// </summary>
         public Point3D Copy()
         {
-            Point3D pt = new Point3D(x, y, z);
-            return pt;
+            return new Point3D(x, y, z);
         }
 
         /// <summary>
