@@ -20,15 +20,15 @@ namespace ATL
     public struct CAtlBaseModule { }
 }
 
-namespace e
+namespace HostRuntime
 {
-    public struct bu { }
-    public struct eu { }
-    public struct ev { }
-    public struct ew { }
-    public struct ex { }
-    public struct ey { }
-    public struct wa { }
+    public struct MultiByteConverter { }
+    public struct StateBuffer { }
+    public struct InputStream { }
+    public struct StreamState { }
+    public struct Stream { }
+    public struct StreamBuffer { }
+    public struct UndoableCommand { }
 }
 
 namespace GeometryStore

@@ -40,8 +40,7 @@ namespace RevitYjkND
         {
             // This calls getValue on the Def wrapper, so a subclass wrapper hands over its
             // Def-level pointer, which its setter set to the same object as its own.
-            CYjkData_Def* ptr = pDef.getValue();
-            Module1.Hi_CYjkData_App_DefArray(m_CYjkData_App, (CYjkData_Def*)ptr);
+            Module1.SetDefPtr_App(m_CYjkData_App, pDef.getValue());
         }
 
     }

@@ -1,6 +1,6 @@
 using Standard;
 using ATL;
-using e;
+using HostRuntime;
 using GeometryStore;
 using BuildingModel;
 using System.Runtime.InteropServices;
@@ -325,102 +325,102 @@ internal partial class Module1
 	internal unsafe static extern bool HasNoConversion(codecvt_base* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void DestroyStateBuffer(eu* p0);
+	internal unsafe static extern void DestroyStateBuffer(StateBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ev* ReadStateBytes(ev* p0, sbyte* p1, long p2);
+	internal unsafe static extern InputStream* ReadStateBytes(InputStream* p0, sbyte* p1, long p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void ReleaseStreamBuffer(ex* p0);
+	internal unsafe static extern void ReleaseStreamBuffer(Stream* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern long ReadBufferBytes(ey* p0, sbyte* p1, long p2);
+	internal unsafe static extern long ReadBufferBytes(StreamBuffer* p0, sbyte* p1, long p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern long WriteBufferBytes(ey* p0, sbyte* p1, long p2);
+	internal unsafe static extern long WriteBufferBytes(StreamBuffer* p0, sbyte* p1, long p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void FlushBuffer(ey* p0);
+	internal unsafe static extern void FlushBuffer(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern eu* CopyStateBuffer(eu* p0, ey* p1, int p2);
+	internal unsafe static extern StateBuffer* CopyStateBuffer(StateBuffer* p0, StreamBuffer* p1, int p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ex* CloneStreamBuffer(ex* p0);
+	internal unsafe static extern Stream* CloneStreamBuffer(Stream* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void SetStreamMode(ex* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	internal unsafe static extern void SetStreamMode(Stream* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern long GetBufferSize(ey* p0);
+	internal unsafe static extern long GetBufferSize(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferBase(ey* p0);
+	internal unsafe static extern sbyte* GetBufferBase(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void SetBufferMode(ey* p0, int p1);
+	internal unsafe static extern void SetBufferMode(StreamBuffer* p0, int p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern long GetBufferPosition(ey* p0);
+	internal unsafe static extern long GetBufferPosition(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferEnd(ey* p0);
+	internal unsafe static extern sbyte* GetBufferEnd(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferStart(ey* p0);
+	internal unsafe static extern sbyte* GetBufferStart(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferCurrent(ey* p0);
+	internal unsafe static extern sbyte* GetBufferCurrent(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void SetBufferOffset(ey* p0, int p1);
+	internal unsafe static extern void SetBufferOffset(StreamBuffer* p0, int p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferLimit(ey* p0);
+	internal unsafe static extern sbyte* GetBufferLimit(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferReadPointer(ey* p0);
+	internal unsafe static extern sbyte* GetBufferReadPointer(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferWritePointer(ey* p0);
+	internal unsafe static extern sbyte* GetBufferWritePointer(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte* GetBufferMarker(ey* p0);
+	internal unsafe static extern sbyte* GetBufferMarker(StreamBuffer* p0);
 	/// <summary>
 	/// Converts one slice of multibyte input; the conversion state carried in _Mbstatet is kept
 	/// between calls so a character split across two slices still decodes.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern int ConvertMultiByteChunk(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal unsafe static extern int ConvertMultiByteChunk(MultiByteConverter* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern int ConvertMultiByteRange(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal unsafe static extern int ConvertMultiByteRange(MultiByteConverter* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void SetStreamFlags(ex* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	internal unsafe static extern void SetStreamFlags(Stream* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 	/// <summary>
 	/// Fills the get-area and put-area pointers of a stream buffer in one call; all six
 	/// out-pointers must be valid.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void QueryBufferPointers(ey* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
+	internal unsafe static extern void QueryBufferPointers(StreamBuffer* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void ResetBuffer(ey* p0);
+	internal unsafe static extern void ResetBuffer(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void SetBufferPointers(ey* p0, sbyte* p1, sbyte* p2, sbyte* p3);
+	internal unsafe static extern void SetBufferPointers(StreamBuffer* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ey* GetBufferOwner(ey* p0);
+	internal unsafe static extern StreamBuffer* GetBufferOwner(StreamBuffer* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern int ConvertMultiByteStep(bu* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
+	internal unsafe static extern int ConvertMultiByteStep(MultiByteConverter* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern locale* ImbueStreamLocale(ey* p0, locale* p1);
+	internal unsafe static extern locale* ImbueStreamLocale(StreamBuffer* p0, locale* p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong GetLocaleFacetIndex(locale.facet** p0, locale* p1);
@@ -637,19 +637,19 @@ internal partial class Module1
 	internal unsafe static extern uint GetUniStringLength(UniString* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ey* GetStreamBuffer(ex* p0);
+	internal unsafe static extern StreamBuffer* GetStreamBuffer(Stream* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern int PutBufferChar(ey* p0, sbyte p1);
+	internal unsafe static extern int PutBufferChar(StreamBuffer* p0, sbyte p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ew* GetStreamState(ew* p0);
+	internal unsafe static extern StreamState* GetStreamState(StreamState* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ew* GetStreamFacet(ex* p0);
+	internal unsafe static extern StreamState* GetStreamFacet(Stream* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void ReleaseStreamState(ew* p0);
+	internal unsafe static extern void ReleaseStreamState(StreamState* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern API_SingleEnumerationVariant* ResolveEnumerationVariant(API_SingleEnumerationVariant* p0, API_SingleEnumerationVariant* p1);
@@ -658,10 +658,10 @@ internal partial class Module1
 	internal unsafe static extern API_SingleEnumerationVariant* CompareEnumerationVariant(API_SingleEnumerationVariant* p0, API_SingleEnumerationVariant* p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern sbyte IsStreamEof(ex* p0);
+	internal unsafe static extern sbyte IsStreamEof(Stream* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern long ReadBufferBlock(ey* p0, sbyte* p1, long p2);
+	internal unsafe static extern long ReadBufferBlock(StreamBuffer* p0, sbyte* p1, long p2);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal unsafe static extern int ACAPI_Element_GetPropertyDefinitions(API_Guid* p0, API_PropertyDefinitionFilter p1, GeoLine* p2);
@@ -837,7 +837,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	internal unsafe static extern int ACAPI_CallUndoableCommand(UniString* p0, wa* p1);
+	internal unsafe static extern int ACAPI_CallUndoableCommand(UniString* p0, UndoableCommand* p1);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal extern static int ACAPI_Register_Menu(short p0, short p1, APIMenuCodeID p2, uint p3);

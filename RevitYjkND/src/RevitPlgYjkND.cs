@@ -1,7 +1,6 @@
 using msclr.interop;
 using System;
 using Integer = System.Int32;
-using Byte = System.Int32;   
 using System.Runtime.ExceptionServices;
 using RevitYjkND;
 using yjkND;

@@ -50,7 +50,7 @@ namespace Transferdata
         /// <summary>
         /// parameter 三个向量的值
         /// </summary>
-        private double x = (double)0, y = (double)0, z = (double)0;
+        private double x = 0, y = 0, z = 0;
 
         /// <summary>
         /// 默认构造函数
@@ -127,7 +127,7 @@ namespace Transferdata
         {
             // Division by exactly zero returns null rather than a vector of infinities or NaN, so
             // callers must null-check the result. Tiny non-zero divisors still divide.
-            if (dval == (double)0)
+            if (dval == 0)
                 return null;
             return new Vector3D(pt.x / dval, pt.y / dval, pt.z / dval);
         }

@@ -52,7 +52,7 @@ internal unsafe partial class Module1
     internal static void Sjxx_SetDefID(CYjkData_App* p, int n) => p->DefID = n;
     internal static uint Sjxx_GetDefidNew(CYjkData_App* p) => p->DefidNew;
     internal static void Sjxx_SetDefidNew(CYjkData_App* p, uint n) => p->DefidNew = n;
-    internal static void Hi_CYjkData_App_DefArray(CYjkData_App* p, CYjkData_Def* pDef) => p->pDef = pDef;
+    internal static void SetDefPtr_App(CYjkData_App* p, CYjkData_Def* pDef) => p->pDef = pDef;
     internal static void Sjxx_SetBzc(CYjkData_App_Base* p, CYjkData_Bzc* pBzc) => p->pBzc = pBzc;
     internal static uint Sjxx_GetLayeridNew(CYjkData_App_Base* p) => p->LayeridNew;
     internal static void Sjxx_SetLayeridNew(CYjkData_App_Base* p, uint n) => p->LayeridNew = n;

@@ -62,7 +62,7 @@ namespace msclr.interop
 
         private void ReleaseBuffer()
         {
-            NativeMethods.deleteBuffer((void*)_ptr);
+            NativeMethods.deleteBuffer(_ptr);
         }
 
         protected virtual void Dispose(bool disposing)
