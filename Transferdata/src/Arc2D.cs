@@ -7,14 +7,6 @@ namespace Transferdata
     /// </summary>
     public class Arc2D : Curve2D
     {
-        /// <summary>
-        /// These three points are what the native calls read; they are the EndPoint1, EndPoint2
-        /// and EndPointC inherited from Curve2D under other names.
-        /// </summary>
-        Point3D pt1 { get => EndPoint1; set => EndPoint1 = value; }
-        Point3D pt2 { get => EndPoint2; set => EndPoint2 = value; }
-        Point3D ptC { get => EndPointC; set => EndPointC = value; }
-
         bool IsMajor = false;
 
         /// <summary>
@@ -48,32 +40,32 @@ namespace Transferdata
 
         public void SetPT1(Point3D mpt1)
         {
-            pt1 = mpt1;
+            EndPoint1 = mpt1;
         }
 
         public void SetPT2(Point3D mpt2)
         {
-            pt2 = mpt2;
+            EndPoint2 = mpt2;
         }
 
         public void SetPTC(Point3D mptC)
         {
-            ptC = mptC;
+            EndPointC = mptC;
         }
 
         public Point3D GetPT1()
         {
-            return pt1;
+            return EndPoint1;
         }
 
         public Point3D GetPT2()
         {
-            return pt2;
+            return EndPoint2;
         }
 
         public Point3D GetPTC()
         {
-            return ptC;
+            return EndPointC;
         }
 
         /// <summary>
@@ -83,11 +75,11 @@ namespace Transferdata
         public override Curve2D Copy()
         {
             Arc2D Arc = new Arc2D();
-            Arc.EndPoint1 = this.pt1;
-            Arc.EndPoint2 = this.pt2;
-            Arc.SetPT1(this.pt1);
-            Arc.SetPT2(this.pt2);
-            Arc.SetPTC(this.ptC);
+            Arc.EndPoint1 = this.EndPoint1;
+            Arc.EndPoint2 = this.EndPoint2;
+            Arc.SetPT1(this.EndPoint1);
+            Arc.SetPT2(this.EndPoint2);
+            Arc.SetPTC(this.EndPointC);
             Arc.SetIsArc(true);
             return Arc;
         }
@@ -111,13 +103,13 @@ namespace Transferdata
         }
 
         /// <summary>
-        /// Radius is taken from pt1 alone, so a pt2 not on the same circle is ignored here.
+        /// Radius is taken from EndPoint1 alone, so an EndPoint2 off the same circle is ignored here.
         /// </summary>
         public double Radius
         {
             get
             {
-                return this.pt1.Distance2D(this.ptC);
+                return this.EndPoint1.Distance2D(this.EndPointC);
             }
         }
 
@@ -126,7 +118,7 @@ namespace Transferdata
         /// </summary>
         public override bool PtOn(Point3D pt, Devi dev, ref double dParam)
         {
-            int nRet = GeoProject.PointOn(pt1.X, pt1.Y, pt2.X, pt2.Y, ptC.X, ptC.Y, pt.X, pt.Y, dev.A(), dev.R(), ref dParam);
+            int nRet = GeoProject.PointOn(EndPoint1.X, EndPoint1.Y, EndPoint2.X, EndPoint2.Y, EndPointC.X, EndPointC.Y, pt.X, pt.Y, dev.A(), dev.R(), ref dParam);
             if (nRet == 1) return true;
             else return false;
         }
@@ -154,8 +146,8 @@ namespace Transferdata
         /// </summary>
         public override Angle DirectionAt(double dParam)
         {
-            double start = Math.Atan2(pt1.Y - ptC.Y, pt1.X - ptC.X);
-            Angle sweep = (Angle)(Math.Atan2(pt2.Y - ptC.Y, pt2.X - ptC.X) - start);
+            double start = Math.Atan2(EndPoint1.Y - EndPointC.Y, EndPoint1.X - EndPointC.X);
+            Angle sweep = (Angle)(Math.Atan2(EndPoint2.Y - EndPointC.Y, EndPoint2.X - EndPointC.X) - start);
             sweep.UniAngle1();
             Angle angle = (Angle)(start + dParam * sweep + Math.PI / 2);
             angle.UniAngle1();
@@ -177,15 +169,15 @@ namespace Transferdata
                 return false;
 
             Point3D ptMiddle = cvt.PointAt(0.5);
-            double d1 = ptC.Distance2D(cvt.EndPoint1) - Radius;
+            double d1 = EndPointC.Distance2D(cvt.EndPoint1) - Radius;
             if (d1 > dev.A())
                 return false;
 
-            double d2 = ptC.Distance2D(cvt.EndPoint2) - Radius;
+            double d2 = EndPointC.Distance2D(cvt.EndPoint2) - Radius;
             if (d2 > dev.A())
                 return false;
 
-            double d3 = ptC.Distance2D(ptMiddle) - Radius;
+            double d3 = EndPointC.Distance2D(ptMiddle) - Radius;
             if (d3 > dev.A())
                 return false;
 
@@ -266,22 +258,22 @@ namespace Transferdata
         /// </summary>
         void CreateIntiArc()
         {
-            pt1x = pt1.X;
-            pt1y = pt1.Y;
-            pt2x = pt2.X;
-            pt2y = pt2.Y;
-            ptcx = ptC.X;
-            ptcy = ptC.Y;
+            pt1x = EndPoint1.X;
+            pt1y = EndPoint1.Y;
+            pt2x = EndPoint2.X;
+            pt2y = EndPoint2.Y;
+            ptcx = EndPointC.X;
+            ptcy = EndPointC.Y;
         }
 
         void CreateInArc(Arc2D Arc)
         {
-            ptIn1x = Arc.pt1.X;
-            ptIn1y = Arc.pt1.Y;
-            ptIn2x = Arc.pt2.X;
-            ptIn2y = Arc.pt2.Y;
-            ptIncx = Arc.ptC.X;
-            ptIncy = Arc.ptC.Y;
+            ptIn1x = Arc.EndPoint1.X;
+            ptIn1y = Arc.EndPoint1.Y;
+            ptIn2x = Arc.EndPoint2.X;
+            ptIn2y = Arc.EndPoint2.Y;
+            ptIncx = Arc.EndPointC.X;
+            ptIncy = Arc.EndPointC.Y;
         }
 
         Point3D ReturnRstPt()

@@ -56,10 +56,10 @@ namespace Transferdata
         private Dictionary<int, int> AxisAndGridid = new Dictionary<int, int>();
         private List<Point3D> Jointpt3D = new List<Point3D>();
         /// <summary>
-        /// When tx is true, progress message boxes are shown that block until dismissed. tx1 is not
-        /// read in this file.
+        /// When showProgress is true, progress message boxes are shown that block until dismissed.
+        /// tx1 is not read in this file.
         /// </summary>
-        bool tx = false;
+        bool showProgress = false;
         bool tx1 = false;
         public WriteDate()
         {
@@ -67,12 +67,12 @@ namespace Transferdata
         }
         public void SetProject(Project mproject)
         {
-            if (tx == true)
+            if (showProgress == true)
             {
                 MessageBox.Show("开始处理");
             }
             project = mproject;
-            if (tx)
+            if (showProgress)
             {
                 if (project != null)
                 {
@@ -90,7 +90,7 @@ namespace Transferdata
         /// </summary>
         public void Dealproject()
         {
-            if (tx)
+            if (showProgress)
             {
                 MessageBox.Show("开始处理");
             }
@@ -122,7 +122,7 @@ namespace Transferdata
                         string curelevationName = csts.GetElevationName();
                         Hi_CYjkData_Bzc news = new Hi_CYjkData_Bzc();
                         // The floor is added under a suffixed name and renamed to the bare storey
-                        // name just after it is added (line 81), so the name it ends up with is
+                        // name just after it is added, so the name it ends up with is
                         // the storey name.
                         news.SetName(curelevationName + "标准层");//使用弱层名字作为标准层名字
                         Hi_CYjkData_Bzc newb = m_pProj.AddEntityBzc(news);
@@ -185,7 +185,7 @@ namespace Transferdata
                                     }
                                     else
                                     {
-                                        if (tx)
+                                        if (showProgress)
                                         {
                                             MessageBox.Show("直线");
                                         }
@@ -281,7 +281,7 @@ namespace Transferdata
                             if (constructType == (int)enumConstructType.IfcBeam) //是梁,且梁绘制在轴线上，需要传地面轴线到归档
 
                             {
-                                if (tx)
+                                if (showProgress)
                                 {
                                     MessageBox.Show("开始梁构件");
                                 }
@@ -398,7 +398,7 @@ namespace Transferdata
                                     {
                                         joint jt1 = new joint();
                                         joint jt2 = new joint();
-                                        if (tx)
+                                        if (showProgress)
                                         {
                                             MessageBox.Show("开始梁构件-1");
                                         }
@@ -505,7 +505,7 @@ namespace Transferdata
                                     tmpSecType = ret1;
                                 }
                                 //添加梁构件
-                                if (tx)
+                                if (showProgress)
                                 {
                                     MessageBox.Show("开始梁构件3");
                                 }
@@ -522,7 +522,7 @@ namespace Transferdata
 
                                 Hi_CYjkData_Beam beam = newb.AddEntityBeam(newBeam);
                                 int beamid = beam.GetID();
-                                if (tx)
+                                if (showProgress)
                                 {
                                     MessageBox.Show("开始梁构件4");
                                 }
@@ -598,7 +598,7 @@ namespace Transferdata
                             else if (constructType == (int)enumConstructType.IfcWall)//是墙且墙绘制在轴线上，需要传地面轴线到归档
                             {
                                 // The starting value 500 is always replaced by the section
-                                // thickness at line 642 before it is used.
+                                // thickness before it is used.
                                 double wallH = 500;
                                 int masType = 1;
                                 int compres = 0;
@@ -970,7 +970,7 @@ namespace Transferdata
                                 int slabid = slab.GetID();
                             }
                         }
-                        if (tx)
+                        if (showProgress)
                         {
                             MessageBox.Show("构件写入完成");
                         }
