@@ -101,7 +101,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetK(int n)
         {
-            Module1.CYjkDataDef_FillWall_SetK(m_CYjkDataDef_FillWall, n);
+            Module1.SetK_Def(m_CYjkDataDef_FillWall, n);
         }
 
     }

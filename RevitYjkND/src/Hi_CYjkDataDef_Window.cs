@@ -78,7 +78,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetK(int K)
         {
-            Module1.CYjkDataDef_Window_SetK(m_CYjkDataDef_Window, K);
+            Module1.SetK_Def(m_CYjkDataDef_Window, K);
         }
         /// <summary>
         /// Values go to native code unchecked; zero or negative sizes are not rejected here.

@@ -26,7 +26,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Beam, defid);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_Beam, defid);
         }
 
         /// <summary>

@@ -45,11 +45,11 @@ namespace RevitYjkND
             }
         }
         /// <summary>
-        /// getID takes the base pointer, which is why the cast is needed.
+        /// CYjkData_Base_GetID takes the base pointer, which is why the cast is needed.
         /// </summary>
         public int GetID()
         {
-            return NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Bzc);
+            return Module1.CYjkData_Base_GetID((yjkND.CYjkData_Base*)m_CYjkData_Bzc);
         }
         /// <summary>
         /// A null pGlobal throws NullReferenceException before the native call. The returned

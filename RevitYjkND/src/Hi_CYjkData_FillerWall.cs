@@ -23,7 +23,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_FillerWall, defid);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_FillerWall, defid);
         }
         public unsafe int GetID()
         {

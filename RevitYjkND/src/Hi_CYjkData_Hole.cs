@@ -28,7 +28,7 @@ namespace RevitYjkND
         
         public unsafe void SetdefID(int defid)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Hole, defid);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_Hole, defid);
         }
         public unsafe int GetID()
         {

@@ -31,10 +31,6 @@ namespace RevitYjkND
             return Module1.GetKn_Pile(this.m_CYjkData_Pile);
         }
 
-        /// <summary>
-        /// Km and Kt use native entry points that are not in alphabetical order (Km cpn, Kt cpm,
-        /// and on the set side cpu and cpt), so keep each pairing as it is when editing.
-        /// </summary>
         public unsafe double GetKm()
         {
             return Module1.GetKm_Pile(this.m_CYjkData_Pile);

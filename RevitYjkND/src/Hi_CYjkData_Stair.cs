@@ -69,7 +69,7 @@ namespace RevitYjkND
         
         public unsafe void SetDefID(int nID)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Stair, nID);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_Stair, nID);
         }
 
         public unsafe void SetDefidNew(int id)

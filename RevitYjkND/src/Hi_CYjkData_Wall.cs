@@ -21,7 +21,7 @@ namespace RevitYjkND
         /// </summary>
         public unsafe void SetdefID(int defid)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Wall, defid);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_Wall, defid);
         }
 
         public unsafe int GetID()

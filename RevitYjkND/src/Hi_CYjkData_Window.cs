@@ -18,7 +18,7 @@ namespace RevitYjkND
         }
         public unsafe void SetdefID(int defid)
         {
-            Module1.SetdefID_App((CYjkData_App*)this.m_CYjkData_Window, defid);
+            Module1.Sjxx_SetDefID((CYjkData_App*)this.m_CYjkData_Window, defid);
         }
         /// <summary>
         /// Reads back the value written by SetdefID through the shared application-record entry

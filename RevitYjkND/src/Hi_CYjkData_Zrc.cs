@@ -19,11 +19,11 @@ namespace RevitYjkND
             Setvalue(NativeMethods.newObject<yjkND.CYjkData_Zrc>());
         }
         /// <summary>
-        /// getID takes the base pointer, which is why the cast is needed.
+        /// CYjkData_Base_GetID takes the base pointer, which is why the cast is needed.
         /// </summary>
         public int GetID()
         {
-            return NativeMethods.getID((yjkND.CYjkData_Base*)m_CYjkData_Zrc);
+            return Module1.CYjkData_Base_GetID((yjkND.CYjkData_Base*)m_CYjkData_Zrc);
         }
         public int GetBzcID()
         {

@@ -69,13 +69,13 @@ namespace RevitYjkND
         {
         	// The cast treats the beam definition as a CYjkData_Base at the same address. This
         	// relies on the native type deriving from the base at offset zero.
-        	return Module1.GetID((CYjkData_Base*)m_CYjkDataDef_BeamY);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkDataDef_BeamY);
         }
         public int GetidNew()
         {
         	// The native new ID is unsigned and is reinterpreted as int. Values above 2147483647
         	// come back negative, for example 4294967295 becomes -1.
-        	return (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkDataDef_BeamY);
+        	return (int)Module1.CYjkData_Base_GetidNew((CYjkData_Base*)m_CYjkDataDef_BeamY);
         }
     } 
     /// <summary>
@@ -563,7 +563,7 @@ namespace RevitYjkND
         }
         public int GetId()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Slab);
         }
         /// <summary>
         /// Values above 2147483647 come back negative because of the cast from the unsigned native
@@ -571,7 +571,7 @@ namespace RevitYjkND
         /// </summary>
         public int GetidNew()
         {
-        	return (int)Module1.GetIDNew((CYjkData_Base*)m_CYjkData_Slab);
+        	return (int)Module1.CYjkData_Base_GetidNew((CYjkData_Base*)m_CYjkData_Slab);
         }
         /// <summary>
         /// Any nonzero native flag maps to true.
@@ -630,7 +630,7 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Slab);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Slab);
         }
         public void SetThick(Integer n)
         {
@@ -771,7 +771,7 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Node);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Node);
         }
         public Double GetZ()
         {
@@ -816,7 +816,7 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Axis);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Axis);
         }
         /// <summary>
         /// Each call allocates a new wrapper around the native node pointer. A null native result
@@ -885,7 +885,7 @@ namespace RevitYjkND
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Grid);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Grid);
         }
         public Double GetRadius()
         {
@@ -1076,11 +1076,11 @@ namespace RevitYjkND
         }
         public void SetdefID(Integer defid)
         {
-        	Module1.SetdefID_App((CYjkData_App*)m_CYjkData_Brace, defid);
+        	Module1.Sjxx_SetDefID((CYjkData_App*)m_CYjkData_Brace, defid);
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Brace);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Brace);
         }
         public Hi_CYjkData_Node GetNode1Ptr()
         {
@@ -1121,11 +1121,11 @@ namespace RevitYjkND
         }
         public void SetdefID(Integer defid)
         {
-        	Module1.SetdefID_App((CYjkData_App*)m_CYjkData_Column, defid);
+        	Module1.Sjxx_SetDefID((CYjkData_App*)m_CYjkData_Column, defid);
         }
         public int GetID()
         {
-        	return Module1.GetID((CYjkData_Base*)m_CYjkData_Column);
+        	return Module1.CYjkData_Base_GetID((CYjkData_Base*)m_CYjkData_Column);
         }
         public int GetHeight()
         {

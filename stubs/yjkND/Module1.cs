@@ -28,7 +28,6 @@ internal unsafe partial class Module1
     internal static void CYjkDataDef_FillWall_SetKZJ(CYjkDataDef_FillWall* p, int n) => p->KZJ = n;
     internal static void CYjkDataDef_FillWall_SetE(CYjkDataDef_FillWall* p, double n) => p->E = n;
     internal static void CYjkDataDef_FillWall_SetU(CYjkDataDef_FillWall* p, double n) => p->U = n;
-    internal static void CYjkDataDef_FillWall_SetK(CYjkDataDef_FillWall* p, int k) => SetK_Def(p, k);
     internal static int CYjkDataDef_Load_MirrorDef(CYjkDataDef_Load* p, double dSumL, int bChangeGrid) => 1;
     internal static uint CYjkData_Base_GetidNew(CYjkData_Base* p) => p->idNew;
     internal static void Sjxx_SetidNew(CYjkData_Base* p, uint n) => p->idNew = n;
@@ -40,7 +39,6 @@ internal unsafe partial class Module1
     internal static int CYjkDataDef_Window_GetBWT(CYjkDataDef_Window* p) => p->BWT;
     internal static int CYjkDataDef_Window_GetBWB(CYjkDataDef_Window* p) => p->BWB;
     internal static int CYjkDataDef_Window_GetHW(CYjkDataDef_Window* p) => p->HW;
-    internal static void CYjkDataDef_Window_SetK(CYjkDataDef_Window* p, int k) => SetK_Def(p, k);
     internal static void CYjkDataDef_Window_SetB(CYjkDataDef_Window* p, int n) => p->B = n;
     internal static void CYjkDataDef_Window_SetH(CYjkDataDef_Window* p, int n) => p->H = n;
     internal static void CYjkDataDef_Window_SetOutLT(CYjkDataDef_Window* p, int n) => p->OutLT = n;
@@ -211,8 +209,6 @@ internal unsafe partial class Module1
     internal static void SetFillerWallID_Window(CYjkData_Window* p, int n) => p->FillerWallID = n;
     internal static double GetLocDst_Window(CYjkData_Window* p, double dst) => dst + p->EC;
     internal static double GetB_Window(CYjkData_Window* p) => p->B;
-    internal static int GetID(CYjkData_Base* p) => CYjkData_Base_GetID(p);
-    internal static uint GetIDNew(CYjkData_Base* p) => CYjkData_Base_GetidNew(p);
     internal static int GetB_FBeam(CYjkDataDef_FBeam* p) => p->B;
     internal static int GetH_FBeam(CYjkDataDef_FBeam* p) => p->H;
     internal static int GetBb_FBeam(CYjkDataDef_FBeam* p) => p->Bb;
@@ -341,7 +337,6 @@ internal unsafe partial class Module1
     internal static void SetGJKind_YZGJ(CYjkData_YZGJ* p, int n) => p->GJKind = n;
     internal static void SetGJIDNew_YZGJ(CYjkData_YZGJ* p, uint n) => p->GJidNew = n;
     internal static CYjkData_Base* GetGJPtr_YZGJ(CYjkData_YZGJ* p) => NativeMethods.findNew(p, NativeMethods.kindType(p->GJKind), p->GJidNew);
-    internal static void SetdefID_App(CYjkData_App* p, int defid) => Sjxx_SetDefID(p, defid);
     internal static CYjkData_Node* GetNode1Ptr_Brace(CYjkData_Brace* p) => NativeMethods.find<CYjkData_Node>(p, p->Node1ID);
     internal static CYjkData_Node* GetNode2Ptr_Brace(CYjkData_Brace* p) => NativeMethods.find<CYjkData_Node>(p, p->Node2ID);
     internal static int GetHeight_Column(CYjkData_Column* p) => NativeMethods.floorHeight(p);

@@ -127,7 +127,6 @@ namespace msclr.interop
 
         public static void deleteBuffer(void* p) => Marshal.FreeHGlobal((IntPtr)p);
 
-        public static int getID(CYjkData_Base* p) => Module1.CYjkData_Base_GetID(p);
 
         public static void exportydb(CYjkProj* proj, string ydbPath, string name)
         {
