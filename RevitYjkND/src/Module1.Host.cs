@@ -1,4 +1,4 @@
-using Standard;
+using std;
 using ATL;
 using HostRuntime;
 using GeometryStore;
@@ -318,7 +318,7 @@ internal partial class Module1
 	internal unsafe static extern ulong* __local_stdio_printf_options();
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal unsafe static extern ulong GetLocaleId(Standard.locale.id* p0);
+	internal unsafe static extern ulong GetLocaleId(std.locale.id* p0);
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
