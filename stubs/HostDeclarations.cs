@@ -1,6 +1,6 @@
 // Stand-in: plain empty declarations of the host application's SDK types and the C runtime types
-// that the extern declarations in RevitYjkND/src/Module1.Host.cs name. Nothing calls those externs, so
-// these types only let the file compile; they hold no fields and do no work.
+// that the extern declarations in RevitYjkND/src/Module1.Host.cs name. Nothing calls those
+// externs, so these types only let the file compile; they hold no fields and do no work.
 namespace std
 {
     public struct locale

@@ -340,7 +340,8 @@ internal unsafe partial class Module1
     internal static CYjkData_Node* GetNode1Ptr_Brace(CYjkData_Brace* p) => NativeMethods.find<CYjkData_Node>(p, p->Node1ID);
     internal static CYjkData_Node* GetNode2Ptr_Brace(CYjkData_Brace* p) => NativeMethods.find<CYjkData_Node>(p, p->Node2ID);
     internal static int GetHeight_Column(CYjkData_Column* p) => NativeMethods.floorHeight(p);
-    internal static CYjkData_Node* GetNodePtr_Column(CYjkData_Column* p) => NativeMethods.find<CYjkData_Node>(p, p->NodeID);    internal static void SetNode1ID_Axis(CYjkData_Axis* p, int n) => p->Node1ID = n;
+    internal static CYjkData_Node* GetNodePtr_Column(CYjkData_Column* p) => NativeMethods.find<CYjkData_Node>(p, p->NodeID);
+    internal static void SetNode1ID_Axis(CYjkData_Axis* p, int n) => p->Node1ID = n;
     internal static void SetNode2ID_Axis(CYjkData_Axis* p, int n) => p->Node2ID = n;
     internal static void Set_Col(CYjkDataDef_Col* p, int k, int b, int h, int w1, int w2, int w3, int w4, int w5, int m, int s)
     {
